@@ -1,0 +1,14 @@
+using TorvoVel.Infrastructure.DataFilter;
+using TorvoVel.Log;
+
+
+namespace TorvoVel.Log
+{
+    /// <summary>
+    /// Stores log entries.
+    /// </summary>
+    public interface ILogService
+    {
+        void Save(ILog log);
+    }
+}

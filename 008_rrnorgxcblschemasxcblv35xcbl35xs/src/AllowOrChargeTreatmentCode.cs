@@ -1,0 +1,29 @@
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Schema;
+using System.Xml;
+using Xml.Schema.Linq;
+using Xml.Schema.Linq.Extensions;
+using rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd;
+namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd{
+	/// <summary>
+	/// Holds only the allowed allowance or charge treatment codes for validating the coded
+	/// property.
+	/// </summary>
+	public sealed class AllowOrChargeTreatmentCode {
+		
+		private AllowOrChargeTreatmentCode() {
+		}
+		
+		/// <summary>
+		/// Four NMTOKEN codes after whitespace collapse; Other pairs with
+		/// AllowOrChargeTreatmentCodedOther.
+		/// </summary>
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.NmToken), new RestrictionFacets(RestrictionFlags.Enumeration, new object[] {
+                        "Other",
+                        "UnitPriceNet",
+                        "UnitPriceGross",
+                        "SubTotalNet"}, 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Collapse));
+	}
+}

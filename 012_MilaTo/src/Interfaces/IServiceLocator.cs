@@ -1,0 +1,10 @@
+namespace MilaTo.Interfaces
+{
+    /// <summary>
+    /// Resolves services by type.
+    /// </summary>
+    internal interface IServiceLocator
+    {
+        T GetService<T>();
+    }
+}
