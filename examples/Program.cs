@@ -1,0 +1,25 @@
+using System;
+using System.Linq;
+
+namespace Examples
+{
+    /// <summary>
+    /// One short example per library part, chosen by the first argument.
+    /// </summary>
+    static class Program
+    {
+        static int Main(string[] args)
+        {
+            var rest = args.Skip(1).ToArray();
+            switch (args.Length > 0 ? args[0] : "")
+            {
+                case "synemex": return SyneMexExample.Run(rest);
+                case "lorlaro": return LorlaRoExample.Run(rest);
+                case "misafen": return MisaFenExample.Run(rest);
+                default:
+                    Console.WriteLine("usage: Examples.exe synemex|lorlaro|misafen <arguments>");
+                    return 1;
+            }
+        }
+    }
+}
