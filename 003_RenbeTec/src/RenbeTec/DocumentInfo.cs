@@ -1,5 +1,4 @@
 using RalroZa;
-using RenbeTec.Data;
 using System;
 using System.Linq;
 
