@@ -16,8 +16,11 @@ namespace Examples
                 case "synemex": return SyneMexExample.Run(rest);
                 case "lorlaro": return LorlaRoExample.Run(rest);
                 case "misafen": return MisaFenExample.Run(rest);
+                case "logger": return LoggerExample.Run(rest);
+                case "torvovel": return TorvoVelExample.Run(rest);
+                case "logger-wcf": return LoggerExample.RunWcf(rest);
                 default:
-                    Console.WriteLine("usage: Examples.exe synemex|lorlaro|misafen <arguments>");
+                    Console.WriteLine("usage: Examples.exe synemex|lorlaro|misafen|logger|logger-wcf|torvovel <arguments>");
                     return 1;
             }
         }

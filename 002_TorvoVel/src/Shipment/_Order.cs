@@ -163,8 +163,8 @@ namespace TorvoVel.Shipment
                 // Any other value, null included, overwrites the field as given, and a later
                 // assignment of Panel leaves the edit state unchanged only if the value is not
                 // WorkflowProcess.
-                if (value == PackageSource.Panel && _packageSource == PackageSource.WorkflowProcess)
-                    _packageSource = PackageSource.WorkflowProcessPanelEdit;
+                if (value == Shipment.PackageSource.Panel && _packageSource == Shipment.PackageSource.WorkflowProcess)
+                    _packageSource = Shipment.PackageSource.WorkflowProcessPanelEdit;
                 else
                     _packageSource = value;
             }
@@ -230,8 +230,8 @@ namespace TorvoVel.Shipment
             {
                 // Same rule as in Package: Panel applied on top of WorkflowProcess becomes
                 // WorkflowProcessPanelEdit.
-                if (value == PackageSource.Panel && _packageSource == PackageSource.WorkflowProcess)
-                    _packageSource = PackageSource.WorkflowProcessPanelEdit;
+                if (value == Shipment.PackageSource.Panel && _packageSource == Shipment.PackageSource.WorkflowProcess)
+                    _packageSource = Shipment.PackageSource.WorkflowProcessPanelEdit;
                 else
                     _packageSource = value;
             }

@@ -27,7 +27,7 @@ namespace TorvoVel.Customer.Extensions
 
             //W osobnym mieszkanie
             if (!isApartmentNb)
-                outStreet1 = outStreet1 + apartmentNb;
+                outStreet1 = outStreet1 + (isHouseNb ? " " : "") + apartmentNb;
 
 
             //Czy dlugość będzie za duża?

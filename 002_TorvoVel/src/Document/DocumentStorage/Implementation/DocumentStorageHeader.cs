@@ -116,8 +116,8 @@ namespace TorvoVel.Document.DocumentStorage.Implementation
             get
             {
                 // A stored DocumentNumber always wins. Without one, a number is built from the
-                // storage type, and NONE yields null so the display stays empty.
-                if (DocumentNumber == null && DocumentStorageType != DocumentStorageTypes.NONE)
+                // storage type, and Unset yields null so the display stays empty.
+                if (DocumentNumber == null && DocumentStorageType != DocumentStorageTypes.Unset)
                 {
                     var documentNumber = DocumentStorageType.ToString();
 

@@ -1,0 +1,7 @@
+namespace WelbelioWorkflow
+{
+    public class WelbelioWorkflowProcessParameter
+    {
+        public string ValueString { get; set; }
+    }
+}
