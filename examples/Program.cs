@@ -18,9 +18,10 @@ namespace Examples
                 case "misafen": return MisaFenExample.Run(rest);
                 case "logger": return LoggerExample.Run(rest);
                 case "torvovel": return TorvoVelExample.Run(rest);
+                case "zalretix": return ZalreTixExample.Run(rest);
                 case "logger-wcf": return LoggerExample.RunWcf(rest);
                 default:
-                    Console.WriteLine("usage: Examples.exe synemex|lorlaro|misafen|logger|logger-wcf|torvovel <arguments>");
+                    Console.WriteLine("usage: Examples.exe synemex|lorlaro|misafen|logger|logger-wcf|torvovel|zalretix <arguments>");
                     return 1;
             }
         }

@@ -9,7 +9,7 @@ namespace ZalreTix.Services.Rabbit
     {
         private static RabbitMQTaskService _rabbitMQTaskService;
         /// <summary>
-        /// Placeholders are replaced by SetRoutingKey; segment 3 is later read as the program id.
+        /// Placeholders are replaced by SetRoutingKey; segment 4 is later read as the program id.
         /// </summary>
         private static readonly string _routingKey = "p.talderix.[UnsetHASP].[UnsetCompanyName].[UnsetProgram].ERP..0.1.";
         private static string _assemblyVer;
@@ -85,9 +85,9 @@ namespace ZalreTix.Services.Rabbit
                 welbelioWorkflowTaskResponse.ResponseErrorMessage = errorMessage;
                 welbelioWorkflowTaskResponse.ResponseErrorStacktrace = stackTrace;
 
-                // Index 3 after splitting the routing key is the program segment, so SetRoutingKey
+                // Index 4 after splitting the routing key is the program segment, so SetRoutingKey
                 // values must contain no dots.
-                _rabbitMQTaskService.SendTaskExecutionMessage(welbelioWorkflowTaskDetails, welbelioWorkflowTaskResponse, null, RabbitMqConfiguration.RoutingKey.Split('.')[3], null, _assemblyVer);
+                _rabbitMQTaskService.SendTaskExecutionMessage(welbelioWorkflowTaskDetails, welbelioWorkflowTaskResponse, null, RabbitMqConfiguration.RoutingKey.Split('.')[4], null, _assemblyVer);
 
                 Close();
             }
