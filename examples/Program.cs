@@ -19,9 +19,11 @@ namespace Examples
                 case "logger": return LoggerExample.Run(rest);
                 case "torvovel": return TorvoVelExample.Run(rest);
                 case "zalretix": return ZalreTixExample.Run(rest);
+                case "rennetix": return RenneTixExample.Run(rest);
+                case "hydra-host": return HydraExample.Run(rest);
                 case "logger-wcf": return LoggerExample.RunWcf(rest);
                 default:
-                    Console.WriteLine("usage: Examples.exe synemex|lorlaro|misafen|logger|logger-wcf|torvovel|zalretix <arguments>");
+                    Console.WriteLine("usage: Examples.exe synemex|lorlaro|misafen|logger|logger-wcf|torvovel|zalretix|rennetix|hydra-host <arguments>");
                     return 1;
             }
         }

@@ -2,7 +2,6 @@ using System.Reflection;
 using System.Data;
 using System.Data.SqlClient;
 using ADODB;
-using HydraData;
 using System.Runtime.InteropServices;
 
 namespace Hydra

@@ -1,22 +1,10 @@
 using System;
 using System.Xml.XPath;
-using CDNHistoria;
 using System.Runtime.InteropServices;
-using Soneta.Core;
-using Soneta.Kasa;
-using Soneta.KadryPlace;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Soneta.Business;
-using Soneta.Budzety;
 using ADODB;
-using Soneta.Business.DlgUI;
-using Soneta.Business.UI;
-using Soneta.Tools;
-using ADOX;
-using ADOCONN = ADODB.Connection;
-using ADOCOMND = ADODB.Command;
 using System.Windows.Forms;
 
 namespace Hydra

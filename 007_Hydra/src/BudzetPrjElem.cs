@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Data;
 using System.Globalization;
 using Microsoft.Win32;
-using HYDRA.XL.Raporty;
 
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Runtime.InteropServices;
 
-using Hydra.Runtime.Remoting;
 
 namespace Hydra
 {

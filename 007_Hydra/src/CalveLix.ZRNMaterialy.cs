@@ -3,7 +3,7 @@ namespace Hydra
     using System;
     using System.Runtime.InteropServices;
     using Hydra;
-    using Hydra.Runtime;
+    using static Hydra.Runtime;
 
     /// <summary>
     /// Static accessors for one material record. Every value lives in the field store under the

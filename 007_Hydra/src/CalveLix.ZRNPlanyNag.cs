@@ -3,7 +3,7 @@ namespace Hydra
     using System;
     using System.Runtime.InteropServices;
     using Hydra;
-    using Hydra.Runtime;
+    using static Hydra.Runtime;
 
     /// <summary>
     /// Static accessors for an inspection plan header, scoped to the current HydraThread.Id. Every

@@ -1,7 +1,7 @@
 namespace Hydra
 {
     using System;
-    using Hydra.Runtime;
+    using static Hydra.Runtime;
 
     /// <summary>
     /// Static accessors for promotion columns. Every value lives in the field store under its

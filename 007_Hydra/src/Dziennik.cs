@@ -2,9 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CDNReminder;
 using Npgsql;
-using Runtime = Hydra.Library.Runtime;
 
 
 namespace Hydra
@@ -23,10 +21,10 @@ namespace Hydra
             // short.Parse uses the current culture and throws FormatException on an empty or
             // non-numeric slot. It throws OverflowException outside -32768..32767, so the slot
             // must be filled before the first read.
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_GIDTyp", HydraThread.Id)); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_GIDTyp", HydraThread.Id)); }
 			// The integer setters write plain value.ToString(). Whole numbers carry no decimal
 			// separator, so only the decimal properties need the dot conversion.
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_GIDTyp", value.ToString(), HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_GIDTyp", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -36,20 +34,20 @@ namespace Hydra
         /// </summary>
         public static long DZK_GIDFirma
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_GIDFirma", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_GIDFirma", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_GIDFirma", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_GIDFirma", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_GIDNumer
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_GIDNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_GIDNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_GIDNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_GIDNumer", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_GIDLp
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_GIDLp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_GIDLp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_GIDLp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_GIDLp", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -58,26 +56,26 @@ namespace Hydra
         /// </summary>
         public static string DZK_Dziennik
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DZK_Dziennik", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Dziennik", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DZK_Dziennik", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_Dziennik", value, HydraThread.Id); }
         }
         
         public static short DZK_Rok
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Rok", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Rok", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_Rok", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Rok", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_Miesiac
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Miesiac", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Miesiac", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_Miesiac", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Miesiac", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_Dzien
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Dzien", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Dzien", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_Dzien", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Dzien", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -86,56 +84,56 @@ namespace Hydra
         /// </summary>
         public static long DZK_DataWyst
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_DataWyst", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_DataWyst", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_DataWyst", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_DataWyst", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_DataOper
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_DataOper", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_DataOper", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_DataOper", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_DataOper", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_RMNumer
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_RMNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_RMNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_RMNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_RMNumer", value.ToString(), HydraThread.Id); }
         }
         
         public static string DZK_Bufor
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DZK_Bufor", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Bufor", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DZK_Bufor", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_Bufor", value, HydraThread.Id); }
         }
         
         public static string DZK_Opis
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DZK_Opis", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Opis", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DZK_Opis", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_Opis", value, HydraThread.Id); }
         }
 
         public static string DZK_DokumentZrodlowy
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DZK_DokumentZrodlowy", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_DokumentZrodlowy", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DZK_DokumentZrodlowy", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_DokumentZrodlowy", value, HydraThread.Id); }
         }
         
         public static long DZK_NumerDokumentu
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_NumerDokumentu", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_NumerDokumentu", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_NumerDokumentu", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_NumerDokumentu", value.ToString(), HydraThread.Id); }
         }
         
         public static string DZK_Komentarz
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DZK_Komentarz", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Komentarz", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DZK_Komentarz", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_Komentarz", value, HydraThread.Id); }
         }
         
         public static long DZK_TS
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_TS", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_TS", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_TS", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_TS", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -144,56 +142,56 @@ namespace Hydra
         /// </summary>
         public static long DZK_Aktywny
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Aktywny", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Aktywny", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_Aktywny", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Aktywny", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_OPEWTyp
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEWTyp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEWTyp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_OPEWTyp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEWTyp", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_OPEWFirma
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEWFirma", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEWFirma", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_OPEWFirma", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEWFirma", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_OPEWNumer
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEWNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEWNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_OPEWNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEWNumer", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_OPEWLp
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEWLp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEWLp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_OPEWLp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEWLp", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_OPEZTyp
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEZTyp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEZTyp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_OPEZTyp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEZTyp", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_OPEZFirma
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEZFirma", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEZFirma", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_OPEZFirma", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEZFirma", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_OPEZNumer
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEZNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEZNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_OPEZNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEZNumer", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_OPEZLp
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEZLp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEZLp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_OPEZLp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEZLp", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -203,20 +201,20 @@ namespace Hydra
         /// </summary>
         public static decimal DZK_SumaDT
         {
-            get { return decimal.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_SumaDT", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
+            get { return decimal.Parse(Runtime.FileController.GetField("DZK_SumaDT", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
 			// On write, the value is formatted in the current culture and its separator is turned
 			// back into a dot. For example, 1234.5m under a comma culture gives "1234,5", which is
 			// stored as "1234.5". Both directions must change together, or another culture reads
 			// the amount wrongly.
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_SumaDT", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_SumaDT", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
         }
         
         public static decimal DZK_SumaCT
         {
-            get { return decimal.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_SumaCT", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
+            get { return decimal.Parse(Runtime.FileController.GetField("DZK_SumaCT", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
 			// This uses the same dot round trip as DZK_SumaDT. Keep the two sums identical in
 			// format, because debit and credit totals are compared as a pair.
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_SumaCT", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_SumaCT", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
         }
         
         /// <summary>
@@ -225,26 +223,26 @@ namespace Hydra
         /// </summary>
         public static byte DZK_Prosty
         {
-            get { return byte.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Prosty", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Prosty", value.ToString(), HydraThread.Id); }
+            get { return byte.Parse(Runtime.FileController.GetField("DZK_Prosty", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Prosty", value.ToString(), HydraThread.Id); }
         }
         
         public static byte DZK_Storno
         {
-            get { return byte.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Storno", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Storno", value.ToString(), HydraThread.Id); }
+            get { return byte.Parse(Runtime.FileController.GetField("DZK_Storno", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Storno", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_OrgNumer
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OrgNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OrgNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_OrgNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OrgNumer", value.ToString(), HydraThread.Id); }
         }
         
         public static string DZK_Identyfikator
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DZK_Identyfikator", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Identyfikator", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DZK_Identyfikator", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_Identyfikator", value, HydraThread.Id); }
         }
         
         /// <summary>
@@ -253,8 +251,8 @@ namespace Hydra
         /// </summary>
         public static byte DZK_Typ
         {
-            get { return byte.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Typ", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Typ", value.ToString(), HydraThread.Id); }
+            get { return byte.Parse(Runtime.FileController.GetField("DZK_Typ", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Typ", value.ToString(), HydraThread.Id); }
         }
 		#endregion
 	}

@@ -1,9 +1,7 @@
 using System.Runtime.InteropServices;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CDNReminder;
 using Npgsql;
-using Runtime = Hydra.Library.Runtime;
 
 
 namespace Hydra
@@ -21,28 +19,28 @@ namespace Hydra
         {
             // This parse throws on an empty or out-of-range slot, so the line's type must be set
             // before it is read.
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_GIDTyp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_GIDTyp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DEL_GIDTyp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_GIDTyp", value.ToString(), HydraThread.Id); }
         }
         
         public static long DEL_GIDFirma
         {
             // Identifier parts are long, like the header's. Keep the two types matching so values
             // copied between header and line cannot overflow.
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_GIDFirma", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_GIDFirma", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DEL_GIDFirma", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_GIDFirma", value.ToString(), HydraThread.Id); }
         }
         
         public static long DEL_GIDNumer
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_GIDNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_GIDNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DEL_GIDNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_GIDNumer", value.ToString(), HydraThread.Id); }
         }
         
         public static short DEL_GIDLp
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_GIDLp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_GIDLp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DEL_GIDLp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_GIDLp", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -50,8 +48,8 @@ namespace Hydra
         /// </summary>
         public static short DEL_Pozycja
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_Pozycja", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_Pozycja", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DEL_Pozycja", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_Pozycja", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -60,14 +58,14 @@ namespace Hydra
         /// </summary>
         public static long DEL_DataWyst
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_DataWyst", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_DataWyst", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DEL_DataWyst", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_DataWyst", value.ToString(), HydraThread.Id); }
         }
         
         public static long DEL_DataOper
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_DataOper", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_DataOper", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DEL_DataOper", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_DataOper", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -76,20 +74,20 @@ namespace Hydra
         /// </summary>
         public static string DEL_Opis
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DEL_Opis", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_Opis", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DEL_Opis", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DEL_Opis", value, HydraThread.Id); }
         }
 
         public static string DEL_DokumentZrodlowy
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DEL_DokumentZrodlowy", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_DokumentZrodlowy", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DEL_DokumentZrodlowy", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DEL_DokumentZrodlowy", value, HydraThread.Id); }
         }
         
         public static long DEL_TS
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_TS", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_TS", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DEL_TS", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_TS", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -98,20 +96,20 @@ namespace Hydra
         /// </summary>
         public static short DEL_TypKwoty
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_TypKwoty", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_TypKwoty", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DEL_TypKwoty", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_TypKwoty", value.ToString(), HydraThread.Id); }
         }
         
         public static long DEL_OpeWNumer
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_OpeWNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_OpeWNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DEL_OpeWNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_OpeWNumer", value.ToString(), HydraThread.Id); }
         }
         
         public static long DEL_OpeZNumer
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_OpeZNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_OpeZNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DEL_OpeZNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_OpeZNumer", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -119,20 +117,20 @@ namespace Hydra
         /// </summary>
         public static long DEL_WycenaParID
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_WycenaParID", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_WycenaParID", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DEL_WycenaParID", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_WycenaParID", value.ToString(), HydraThread.Id); }
         }
         
         public static long DEL_KPDDELNumer
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_KPDDELNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_KPDDELNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DEL_KPDDELNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_KPDDELNumer", value.ToString(), HydraThread.Id); }
         }
         
         public static short DEL_KPDDELLp
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_KPDDELLp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_KPDDELLp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DEL_KPDDELLp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_KPDDELLp", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -141,14 +139,14 @@ namespace Hydra
         /// </summary>
         public static byte DEL_KPDDELDC
         {
-            get { return byte.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_KPDDELDC", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_KPDDELDC", value.ToString(), HydraThread.Id); }
+            get { return byte.Parse(Runtime.FileController.GetField("DEL_KPDDELDC", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_KPDDELDC", value.ToString(), HydraThread.Id); }
         }
         
         public static short DEL_KPDDELLpKPD
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DEL_KPDDELLpKPD", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_KPDDELLpKPD", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DEL_KPDDELLpKPD", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DEL_KPDDELLpKPD", value.ToString(), HydraThread.Id); }
         }
 		#endregion
 	}

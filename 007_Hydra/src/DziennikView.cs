@@ -2,9 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CDNReminder;
 using Npgsql;
-using Runtime = Hydra.Library.Runtime;
 
 
 namespace Hydra
@@ -23,70 +21,70 @@ namespace Hydra
         {
             // This is the same slot as Dziennik.DZK_GIDTyp, with the same parse and the same throw
             // when empty.
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_GIDTyp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_GIDTyp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_GIDTyp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_GIDTyp", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_GIDFirma
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_GIDFirma", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_GIDFirma", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_GIDFirma", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_GIDFirma", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_GIDNumer
         {
             // This is shared with Dziennik.DZK_GIDNumer, so changing the type here means changing
             // it there too. Otherwise one class may write digits the other cannot parse.
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_GIDNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_GIDNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_GIDNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_GIDNumer", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_GIDLp
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_GIDLp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_GIDLp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_GIDLp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_GIDLp", value.ToString(), HydraThread.Id); }
         }
         
         public static string DZK_Dziennik
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DZK_Dziennik", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Dziennik", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DZK_Dziennik", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_Dziennik", value, HydraThread.Id); }
         }
         
         public static short DZK_Rok
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Rok", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Rok", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_Rok", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Rok", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_Miesiac
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Miesiac", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Miesiac", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_Miesiac", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Miesiac", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_Dzien
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Dzien", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Dzien", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_Dzien", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Dzien", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_DataWyst
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_DataWyst", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_DataWyst", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_DataWyst", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_DataWyst", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_DataOper
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_DataOper", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_DataOper", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_DataOper", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_DataOper", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_RMNumer
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_RMNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_RMNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_RMNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_RMNumer", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -94,38 +92,38 @@ namespace Hydra
         /// </summary>
         public static string DZK_Bufor
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DZK_Bufor", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Bufor", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DZK_Bufor", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_Bufor", value, HydraThread.Id); }
         }
         
         public static string DZK_Opis
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DZK_Opis", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Opis", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DZK_Opis", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_Opis", value, HydraThread.Id); }
         }
 
         public static string DZK_DokumentZrodlowy
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DZK_DokumentZrodlowy", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_DokumentZrodlowy", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DZK_DokumentZrodlowy", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_DokumentZrodlowy", value, HydraThread.Id); }
         }
         
         public static long DZK_NumerDokumentu
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_NumerDokumentu", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_NumerDokumentu", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_NumerDokumentu", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_NumerDokumentu", value.ToString(), HydraThread.Id); }
         }
         
         public static string DZK_Komentarz
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DZK_Komentarz", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Komentarz", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DZK_Komentarz", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_Komentarz", value, HydraThread.Id); }
         }
         
         public static long DZK_TS
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_TS", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_TS", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_TS", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_TS", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -134,56 +132,56 @@ namespace Hydra
         /// </summary>
         public static long DZK_Aktywny
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Aktywny", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Aktywny", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_Aktywny", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Aktywny", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_OPEWTyp
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEWTyp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEWTyp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_OPEWTyp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEWTyp", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_OPEWFirma
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEWFirma", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEWFirma", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_OPEWFirma", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEWFirma", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_OPEWNumer
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEWNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEWNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_OPEWNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEWNumer", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_OPEWLp
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEWLp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEWLp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_OPEWLp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEWLp", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_OPEZTyp
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEZTyp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEZTyp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_OPEZTyp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEZTyp", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_OPEZFirma
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEZFirma", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEZFirma", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_OPEZFirma", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEZFirma", value.ToString(), HydraThread.Id); }
         }
         
         public static long DZK_OPEZNumer
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEZNumer", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEZNumer", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DZK_OPEZNumer", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEZNumer", value.ToString(), HydraThread.Id); }
         }
         
         public static short DZK_OPEZLp
         {
-            get { return short.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_OPEZLp", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_OPEZLp", value.ToString(), HydraThread.Id); }
+            get { return short.Parse(Runtime.FileController.GetField("DZK_OPEZLp", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_OPEZLp", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -192,20 +190,20 @@ namespace Hydra
         /// </summary>
         public static byte DZK_Storno
         {
-            get { return byte.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Storno", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Storno", value.ToString(), HydraThread.Id); }
+            get { return byte.Parse(Runtime.FileController.GetField("DZK_Storno", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Storno", value.ToString(), HydraThread.Id); }
         }
         
         public static byte DZK_Prosty
         {
-            get { return byte.Parse(Hydra.Library.Runtime.FileController.GetField("DZK_Prosty", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Prosty", value.ToString(), HydraThread.Id); }
+            get { return byte.Parse(Runtime.FileController.GetField("DZK_Prosty", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DZK_Prosty", value.ToString(), HydraThread.Id); }
         }
         
         public static string DZK_Identyfikator
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DZK_Identyfikator", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DZK_Identyfikator", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DZK_Identyfikator", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DZK_Identyfikator", value, HydraThread.Id); }
         }
         
         /// <summary>
@@ -213,8 +211,8 @@ namespace Hydra
         /// </summary>
         public static string DEL_Opis
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DEL_Opis", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DEL_Opis", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DEL_Opis", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DEL_Opis", value, HydraThread.Id); }
         }
         
         /// <summary>
@@ -223,8 +221,8 @@ namespace Hydra
         /// </summary>
         public static byte DT_KorektaBO
         {
-            get { return byte.Parse(Hydra.Library.Runtime.FileController.GetField("DT_KorektaBO", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_KorektaBO", value.ToString(), HydraThread.Id); }
+            get { return byte.Parse(Runtime.FileController.GetField("DT_KorektaBO", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DT_KorektaBO", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -232,20 +230,20 @@ namespace Hydra
         /// </summary>
         public static long DT_DataOddzialu
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DT_DataOddzialu", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_DataOddzialu", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DT_DataOddzialu", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DT_DataOddzialu", value.ToString(), HydraThread.Id); }
         }
         
         public static long DT_DataCentrali
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DT_DataCentrali", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_DataCentrali", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DT_DataCentrali", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DT_DataCentrali", value.ToString(), HydraThread.Id); }
         }
         
         public static byte DT_BezKontroli
         {
-            get { return byte.Parse(Hydra.Library.Runtime.FileController.GetField("DT_BezKontroli", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_BezKontroli", value.ToString(), HydraThread.Id); }
+            get { return byte.Parse(Runtime.FileController.GetField("DT_BezKontroli", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DT_BezKontroli", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -254,8 +252,8 @@ namespace Hydra
         /// </summary>
         public static string DT_Konto
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DT_Konto", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_Konto", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DT_Konto", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DT_Konto", value, HydraThread.Id); }
         }
         
         /// <summary>
@@ -265,8 +263,8 @@ namespace Hydra
         /// </summary>
         public static decimal DT_Kwota
         {
-            get { return decimal.Parse(Hydra.Library.Runtime.FileController.GetField("DT_Kwota", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_Kwota", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
+            get { return decimal.Parse(Runtime.FileController.GetField("DT_Kwota", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
+			set { Runtime.FileController.SetField("DT_Kwota", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
         }
         
         /// <summary>
@@ -276,8 +274,8 @@ namespace Hydra
         /// </summary>
         public static decimal DT_Pozostaje
         {
-            get { return decimal.Parse(Hydra.Library.Runtime.FileController.GetField("DT_Pozostaje", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_Pozostaje", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
+            get { return decimal.Parse(Runtime.FileController.GetField("DT_Pozostaje", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
+			set { Runtime.FileController.SetField("DT_Pozostaje", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
         }
         
         /// <summary>
@@ -285,8 +283,8 @@ namespace Hydra
         /// </summary>
         public static string DT_Waluta
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("DT_Waluta", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_Waluta", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("DT_Waluta", HydraThread.Id); }
+			set { Runtime.FileController.SetField("DT_Waluta", value, HydraThread.Id); }
         }
         
         /// <summary>
@@ -294,20 +292,20 @@ namespace Hydra
         /// </summary>
         public static long DT_NrKursu
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DT_NrKursu", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_NrKursu", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DT_NrKursu", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DT_NrKursu", value.ToString(), HydraThread.Id); }
         }
         
         public static long DT_Termin
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DT_Termin", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_Termin", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DT_Termin", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DT_Termin", value.ToString(), HydraThread.Id); }
         }
         
         public static long DT_DataRozliczenia
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("DT_DataRozliczenia", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_DataRozliczenia", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("DT_DataRozliczenia", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DT_DataRozliczenia", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -316,14 +314,14 @@ namespace Hydra
         /// </summary>
         public static byte DT_Rozliczony
         {
-            get { return byte.Parse(Hydra.Library.Runtime.FileController.GetField("DT_Rozliczony", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_Rozliczony", value.ToString(), HydraThread.Id); }
+            get { return byte.Parse(Runtime.FileController.GetField("DT_Rozliczony", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DT_Rozliczony", value.ToString(), HydraThread.Id); }
         }
         
         public static byte DT_Nierozliczony
         {
-            get { return byte.Parse(Hydra.Library.Runtime.FileController.GetField("DT_Nierozliczony", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("DT_Nierozliczony", value.ToString(), HydraThread.Id); }
+            get { return byte.Parse(Runtime.FileController.GetField("DT_Nierozliczony", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("DT_Nierozliczony", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -331,8 +329,8 @@ namespace Hydra
         /// </summary>
         public static string CT_Konto
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("CT_Konto", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("CT_Konto", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("CT_Konto", HydraThread.Id); }
+			set { Runtime.FileController.SetField("CT_Konto", value, HydraThread.Id); }
         }
         
         /// <summary>
@@ -341,8 +339,8 @@ namespace Hydra
         /// </summary>
         public static decimal CT_Kwota
         {
-            get { return decimal.Parse(Hydra.Library.Runtime.FileController.GetField("CT_Kwota", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
-			set { Hydra.Library.Runtime.FileController.SetField("CT_Kwota", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
+            get { return decimal.Parse(Runtime.FileController.GetField("CT_Kwota", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
+			set { Runtime.FileController.SetField("CT_Kwota", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
         }
         
         /// <summary>
@@ -351,32 +349,32 @@ namespace Hydra
         /// </summary>
         public static decimal CT_Pozostaje
         {
-            get { return decimal.Parse(Hydra.Library.Runtime.FileController.GetField("CT_Pozostaje", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
-			set { Hydra.Library.Runtime.FileController.SetField("CT_Pozostaje", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
+            get { return decimal.Parse(Runtime.FileController.GetField("CT_Pozostaje", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
+			set { Runtime.FileController.SetField("CT_Pozostaje", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
         }
         
         public static string CT_Waluta
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("CT_Waluta", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("CT_Waluta", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("CT_Waluta", HydraThread.Id); }
+			set { Runtime.FileController.SetField("CT_Waluta", value, HydraThread.Id); }
         }
         
         public static long CT_NrKursu
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("CT_NrKursu", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("CT_NrKursu", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("CT_NrKursu", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("CT_NrKursu", value.ToString(), HydraThread.Id); }
         }
         
         public static long CT_Termin
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("CT_Termin", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("CT_Termin", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("CT_Termin", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("CT_Termin", value.ToString(), HydraThread.Id); }
         }
         
         public static long CT_DataRozliczenia
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("CT_DataRozliczenia", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("CT_DataRozliczenia", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("CT_DataRozliczenia", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("CT_DataRozliczenia", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -385,14 +383,14 @@ namespace Hydra
         /// </summary>
         public static byte CT_Rozliczony
         {
-            get { return byte.Parse(Hydra.Library.Runtime.FileController.GetField("CT_Rozliczony", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("CT_Rozliczony", value.ToString(), HydraThread.Id); }
+            get { return byte.Parse(Runtime.FileController.GetField("CT_Rozliczony", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("CT_Rozliczony", value.ToString(), HydraThread.Id); }
         }
         
         public static byte CT_Nierozliczony
         {
-            get { return byte.Parse(Hydra.Library.Runtime.FileController.GetField("CT_Nierozliczony", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("CT_Nierozliczony", value.ToString(), HydraThread.Id); }
+            get { return byte.Parse(Runtime.FileController.GetField("CT_Nierozliczony", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("CT_Nierozliczony", value.ToString(), HydraThread.Id); }
         }
 		#endregion
 	}

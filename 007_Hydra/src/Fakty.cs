@@ -1,9 +1,7 @@
 using System.Runtime.InteropServices;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CDNReminder;
 using Npgsql;
-using Runtime = Hydra.Library.Runtime;
 
 
 namespace Hydra
@@ -18,20 +16,20 @@ namespace Hydra
 		#region statics
         public static long Fak_ID
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("Fak_ID", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("Fak_ID", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("Fak_ID", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("Fak_ID", value.ToString(), HydraThread.Id); }
         }
         
         public static long Fak_BIID
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("Fak_BIID", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("Fak_BIID", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("Fak_BIID", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("Fak_BIID", value.ToString(), HydraThread.Id); }
         }
         
         public static long Fak_TranslationID
         {
-            get { return long.Parse(Hydra.Library.Runtime.FileController.GetField("Fak_TranslationID", HydraThread.Id)); }
-			set { Hydra.Library.Runtime.FileController.SetField("Fak_TranslationID", value.ToString(), HydraThread.Id); }
+            get { return long.Parse(Runtime.FileController.GetField("Fak_TranslationID", HydraThread.Id)); }
+			set { Runtime.FileController.SetField("Fak_TranslationID", value.ToString(), HydraThread.Id); }
         }
         
         /// <summary>
@@ -39,8 +37,8 @@ namespace Hydra
         /// </summary>
         public static string Fak_InternalName
         {
-            get { return Hydra.Library.Runtime.FileController.GetField("Fak_InternalName", HydraThread.Id); }
-			set { Hydra.Library.Runtime.FileController.SetField("Fak_InternalName", value, HydraThread.Id); }
+            get { return Runtime.FileController.GetField("Fak_InternalName", HydraThread.Id); }
+			set { Runtime.FileController.SetField("Fak_InternalName", value, HydraThread.Id); }
         }
 		#endregion
 	}

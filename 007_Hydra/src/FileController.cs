@@ -8,7 +8,7 @@ namespace Hydra
     /// Klasa repzezentująca kontroler zapisu.
     /// </summary>
     [ComVisible(false)]
-    public class FileController
+    public class FileControllerClass
     {
         /// <summary>
         /// Nothing in this class sets it; a derived class must switch it on to block SetField.

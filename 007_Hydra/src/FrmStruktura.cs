@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Reflection;
 using System.Configuration.Assemblies;
 
-using Hydra.Runtime;
+using static Hydra.Runtime;
 
 using System.Linq.Expressions;
 

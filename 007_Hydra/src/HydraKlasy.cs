@@ -1,4 +1,4 @@
-using System; using System.Text; using System.Globalization; using Runtime;
+using System; using System.Text; using System.Globalization; using static Hydra.Runtime;
 namespace Hydra{
  /// <summary>
  /// Each property reads or writes one field of the record open in the current session, keyed by the

@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using System.Runtime.InteropServices;
-using Hydra.Runtime;
+using static Hydra.Runtime;
 
 namespace Hydra
 {

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Hydra
 {
-	using Runtime;
+	using static Hydra.Runtime;
 
 	/// <summary>
 	/// Every property in this class is static and keyed by HydraThread.Id, so it reads and writes

@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-using Hydra.Runtime;
+using static Hydra.Runtime;
 
 namespace Hydra
 {

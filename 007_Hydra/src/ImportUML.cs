@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Hydra.Runtime;
+using static Hydra.Runtime;
 using Npgsql;
 
 namespace Hydra

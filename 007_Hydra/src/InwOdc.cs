@@ -1,4 +1,4 @@
-using Hydra.Runtime;
+using static Hydra.Runtime;
 using System;
 using System.Data;
 using System.Data.Common;

@@ -5,13 +5,6 @@ using System.Data.SqlClient;
 using System.Globalization;
 using Npgsql;
 using System.Windows.Forms;
-using CDNHaszSoperator;
-using Browsers;
-using Browsers.Filters;
-using Browsers.SmartQueryFilters;
-using Browsers.Associations;
-using Browsers.Misc;
-using CDNBase;
 using System.Globalization;
 using System.Windows.Forms;
 

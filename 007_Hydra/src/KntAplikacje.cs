@@ -3,13 +3,6 @@ using System.Runtime.InteropServices;
 using System.Data.SqlClient;
 using Npgsql;
 using System.Windows.Forms;
-using CDNHaszSoperator;
-using Browsers;
-using Browsers.Filters;
-using Browsers.SmartQueryFilters;
-using Browsers.Associations;
-using Browsers.Misc;
-using CDNBase;
 using System.Windows.Forms;
 
 namespace Hydra

@@ -1,5 +1,5 @@
 using System;
-using Runtime;
+using static Hydra.Runtime;
 
 namespace Hydra
 {

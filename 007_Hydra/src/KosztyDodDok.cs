@@ -5,9 +5,8 @@ using System.Globalization;
 using ADODB;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using CDNImportGUS;
 
-using Hydra.Runtime;
+using static Hydra.Runtime;
 using System.Runtime.InteropServices;
 
 namespace Hydra

@@ -3,9 +3,8 @@ using ADODB;
 using ADODB;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using CDNImportGUS;
 
-using Hydra.Runtime;
+using static Hydra.Runtime;
 using System.Runtime.InteropServices;
 
 namespace Hydra

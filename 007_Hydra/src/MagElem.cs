@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Hydra.Runtime;
+using static Hydra.Runtime;
 
 namespace Hydra
 {

@@ -1,5 +1,5 @@
 using System;
-using Hydra.Runtime;
+using static Hydra.Runtime;
 
 namespace Hydra
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Runtime;
+using static Hydra.Runtime;
 namespace Hydra
 {
 	/// <summary>

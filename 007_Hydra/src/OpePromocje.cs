@@ -3,7 +3,6 @@ using System.Globalization;
 using Npgsql;
 using System.Data;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.Compatibility;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using global::Hydra;

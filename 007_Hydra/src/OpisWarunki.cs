@@ -1,7 +1,6 @@
 using Npgsql;
 using System.Data;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.Compatibility;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using global::Hydra;

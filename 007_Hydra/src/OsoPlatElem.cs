@@ -5,8 +5,7 @@ namespace Hydra
     using System.Globalization;
     using System.Runtime.InteropServices;
     using System.Reflection;
-    using Runtime;
-    using CDNBase;
+    using static Hydra.Runtime;
 
     /// <summary>
     /// Every property reads or writes one field of the current thread's session through

@@ -4,8 +4,7 @@ namespace Hydra
     using System.Data;
     using System.Runtime.InteropServices;
     using System.Reflection;
-    using Runtime;
-    using CDNBase;
+    using static Hydra.Runtime;
 
     /// <summary>
     /// Header accessors keyed by HydraThread.Id in the same way as the item class. This file has no

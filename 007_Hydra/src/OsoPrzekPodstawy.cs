@@ -5,8 +5,7 @@ namespace Hydra
     using System.Globalization;
     using System.Runtime.InteropServices;
     using System.Reflection;
-    using Runtime;
-    using CDNBase;
+    using static Hydra.Runtime;
 
     /// <summary>
     /// Accessors for one record kept in the thread-keyed field store. Only the amount field needs

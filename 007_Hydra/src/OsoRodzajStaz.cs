@@ -4,8 +4,7 @@ namespace Hydra
     using System.Data;
     using System.Runtime.InteropServices;
     using System.Reflection;
-    using Runtime;
-    using CDNBase;
+    using static Hydra.Runtime;
 
     /// <summary>
     /// This class has no Id field; its values are read and written only through the thread-keyed

@@ -4,8 +4,7 @@ namespace Hydra
     using System.Data;
     using System.Runtime.InteropServices;
     using System.Reflection;
-    using Runtime;
-    using CDNBase;
+    using static Hydra.Runtime;
 
     /// <summary>
     /// Most fields are strings passed through unchanged. The numeric ones, including the long dates

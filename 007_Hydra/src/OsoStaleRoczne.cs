@@ -5,8 +5,7 @@ namespace Hydra
     using System.Globalization;
     using System.Runtime.InteropServices;
     using System.Reflection;
-    using Runtime;
-    using CDNBase;
+    using static Hydra.Runtime;
 
     /// <summary>
     /// Three decimal fields use the dot-based storage format with culture conversion on read and

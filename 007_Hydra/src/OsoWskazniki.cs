@@ -1,7 +1,7 @@
 namespace Hydra
 {
 	using System;
-	using Runtime;
+	using static Hydra.Runtime;
 	using System.Globalization;
 	using System.Runtime.InteropServices;
 

@@ -1,7 +1,7 @@
 namespace Hydra
 {
 	using System;
-	using Runtime;
+	using static Hydra.Runtime;
 	using System.Runtime.InteropServices;
 
 	/// <summary>

@@ -2,7 +2,7 @@ namespace Hydra
 {
     using System.Runtime.InteropServices;
     using System.Globalization;
-    using Runtime;
+    using static Hydra.Runtime;
 
     /// <summary>
     /// Reprezentuje rekord tablicy ProdObiektyFunkcje.

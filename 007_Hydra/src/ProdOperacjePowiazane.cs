@@ -1,7 +1,7 @@
 namespace Hydra
 {
     using System.Runtime.InteropServices;
-    using Runtime;
+    using static Hydra.Runtime;
 
     /// <summary>
     /// Reprezentuje rekord tablicy ProdOperacjePowiazane.

@@ -1,6 +1,5 @@
 using System;
-using CDNHyBase;
-using Hydra.Runtime;
+using static Hydra.Runtime;
 using System.Runtime.InteropServices;
 using System.Data.OleDb;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Runtime.InteropServices;
-using CDNBase;
-using CDNManager;
 using Microsoft.Win32;
 using System.Windows.Forms;
 using System.Globalization;

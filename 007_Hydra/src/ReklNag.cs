@@ -1,7 +1,5 @@
 using System.Data;
 using System.Runtime.InteropServices;
-using CDNBase;
-using CDNManager;
 using Microsoft.Win32;
 using System.Windows.Forms;
 

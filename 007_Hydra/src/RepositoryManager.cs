@@ -60,10 +60,12 @@ namespace Hydra
 
 		protected IDbConnection UstawPolaczenieSQL(string _AdoConnAddr)
 		{
-			IDbConnection Polacz = new OleDbConnection();
+			// Mono has no OLE DB: the string is parsed by the common builder and no OLE DB
+			// connection is made before the provider is chosen.
+			IDbConnection Polacz = null;
 			try
 			{
-				OleDbConnectionStringBuilder tmpBuilder = new OleDbConnectionStringBuilder(_AdoConnAddr);
+				DbConnectionStringBuilder tmpBuilder = new DbConnectionStringBuilder() { ConnectionString = _AdoConnAddr };
 				// The provider is chosen from the driver text. Any string mentioning POSTGRESQL,
 				// in any case, goes to Npgsql, and everything else goes to OLE DB. This also sets
 				// DBFact and IsPSQL, which PrepareCommands depends on.

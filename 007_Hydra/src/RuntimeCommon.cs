@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Threading;
 
 using ADODB;
-using HydraData;
+using static Hydra.HydraData;
 
 namespace Hydra
 {
@@ -69,7 +69,7 @@ namespace Hydra
 		[ComVisible(false)]
 		public static WindowController		WindowController;
 		[ComVisible(false)]
-		public static FileController		FileController;
+		public static FileControllerClass	FileController;
 		[ComVisible(false)]
 		public static ConfigurationDictionary ConfigurationDictionary;
 
@@ -107,7 +107,7 @@ namespace Hydra
 
 			// init the controllers
 			WindowController = new WindowController();
-			FileController = new FileController();
+			FileController = new FileControllerClass();
 			ConfigurationDictionary = new ConfigurationDictionary();
 
 			// cache callbacks
@@ -208,7 +208,7 @@ namespace Hydra
 		public static void	RemoveFileActionSubscription(bool BeforeAction, Procedures ProcedureId,
 			FileActionTypes ActionType, FileActionDelegate ActionDelegate, short ThreadId)
 		{
-			Runtime.activeRunetime.activeThreads.AddFileSubscription(BeforeAction, 
+			Runtime.activeRunetime.activeThreads.RemoveFileSubscription(BeforeAction, 
 				ProcedureId, ActionType, ActionDelegate, ThreadId);
 		}
 
@@ -224,7 +224,7 @@ namespace Hydra
 		public static void	RemoveFileActionErrSubscription(Procedures ProcedureId,
 		FileActionTypes ActionType, FileActionErrDelegate ActionDelegate, short ThreadId)
 		{
-			Runtime.activeRunetime.activeThreads.AddFileErrSubscription(
+			Runtime.activeRunetime.activeThreads.RemoveFileErrSubscription(
 				ProcedureId, ActionType, ActionDelegate, ThreadId);
 		}
 

@@ -1,4 +1,4 @@
-using Hydra.Runtime;
+using static Hydra.Runtime;
 
 namespace Hydra
 {

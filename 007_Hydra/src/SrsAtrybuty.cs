@@ -1,10 +1,5 @@
 using System;
 using System.Data;
-using CDNBaseLib;
-using CDNBaseGURU;
-using CDNWspLib;
-using CDNWspSLib;
-using CDNBaseLibS;
 using System.Runtime.InteropServices;
 
 namespace Hydra

@@ -1,6 +1,5 @@
 using System;
-using Hydra.Runtime;
-using com.cdn.api;
+using static Hydra.Runtime;
 using System.Runtime.InteropServices;
 
 namespace Hydra

@@ -1,6 +1,3 @@
-using HydraCore;
-using HydraCore.Kernels;
-using HydraCore.Optima;
 using System.Windows.Forms;
 
 namespace Hydra

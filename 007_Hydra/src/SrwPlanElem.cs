@@ -1,4 +1,3 @@
-using CDNHlmn;
 using System;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;

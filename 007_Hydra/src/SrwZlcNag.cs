@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Hydra.Runtime;
+using static Hydra.Runtime;
 
 namespace Hydra
 {

@@ -4,7 +4,7 @@ namespace Hydra
 using System;
 using System.Globalization;
 using System.Runtime.InteropServices;
-using FileController = Hydra.Runtime.FileController;
+using static Hydra.Runtime;
 
 /// <summary>
 /// Every property here is static, yet each value is kept per thread: HydraThread.Id picks which

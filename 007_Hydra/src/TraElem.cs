@@ -6,9 +6,7 @@
 // </auto-generated>
 
 using System;
-using Hydra.Framework;
 using System.Xml.Serialization;
-using Hydra.RuntimeEntities;
 
 namespace Hydra
 {

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Hydra
 {
-    using FileController = Runtime.FileController;
+    using static Hydra.Runtime;
 
     /// <summary>
     /// Every member is a static pass-through to the data exchange file. Nothing is cached here, so

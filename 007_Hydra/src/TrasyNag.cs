@@ -1,6 +1,6 @@
 using System;
 
-using Hydra.Runtime;
+using static Hydra.Runtime;
 using System.Globalization;
 
 namespace Hydra

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Reflection;
 using System.Windows.Forms;
-using Hydra.Library;
 using System.Data;
-using Hydra.Classes;
 
 namespace Hydra
 {

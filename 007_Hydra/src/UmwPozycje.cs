@@ -9,7 +9,7 @@ namespace Hydra
     using System.Data;
     using System.Data.Sql;
     using System.Data.SqlClient;
-    using Runtime;
+    using static Hydra.Runtime;
     using System.Globalization;
 
 

@@ -2,7 +2,6 @@ using System.Net.Mail;
 using System.Data;
 using System.Data.OleDb;
 using System.Runtime.InteropServices;
-using CALVELIX;
 
 
 

@@ -1,12 +1,5 @@
 using System.Runtime.InteropServices;
 using System.Reflection;
-using Hydra.Api;
-using CDNBase;
-using CDNHlmn;
-using CDNDeliv;
-using CDNHeal;
-using CDNSOKR;
-using CDNHarm;
 
 namespace Hydra
 {

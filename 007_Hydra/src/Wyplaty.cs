@@ -2,13 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Reflection;
 using System.Globalization;
-using Hydra.Api;
-using CDNBase;
-using CDNHlmn;
-using CDNDeliv;
-using CDNHeal;
-using CDNSOKR;
-using CDNHarm;
 
 namespace Hydra
 {

@@ -1,4 +1,4 @@
-using Runtime;
+using static Hydra.Runtime;
 using System;
 using System.Globalization;
 using System.Runtime.InteropServices;

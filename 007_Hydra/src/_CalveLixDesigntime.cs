@@ -8,7 +8,7 @@ namespace Hydra
     using System.Runtime.InteropServices;
     using System.Runtime;
     using System.Security.Policy;
-    using Runtime;
+    using static Hydra.Runtime;
     
 
 	/// <summary>
