@@ -21,9 +21,12 @@ namespace Examples
                 case "zalretix": return ZalreTixExample.Run(rest);
                 case "rennetix": return RenneTixExample.Run(rest);
                 case "hydra-host": return HydraExample.Run(rest);
+                case "xcbl": return XcblExample.Run(rest);
+                case "quavefen-server": return QuaveFenExample.RunServer(rest);
+                case "quavefen-client": return QuaveFenExample.RunClient(rest);
                 case "logger-wcf": return LoggerExample.RunWcf(rest);
                 default:
-                    Console.WriteLine("usage: Examples.exe synemex|lorlaro|misafen|logger|logger-wcf|torvovel|zalretix|rennetix|hydra-host <arguments>");
+                    Console.WriteLine("usage: Examples.exe synemex|lorlaro|misafen|logger|logger-wcf|torvovel|zalretix|rennetix|hydra-host|xcbl|quavefen-server|quavefen-client <arguments>");
                     return 1;
             }
         }

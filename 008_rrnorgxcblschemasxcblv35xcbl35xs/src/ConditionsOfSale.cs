@@ -11,7 +11,6 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
     using System.Collections.Generic;
     using Xml.Schema.Linq;
     using rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35;
-    using rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.common;
     
     
     /// <summary>

@@ -3,7 +3,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
     using System.Xml.Linq;
     using System.Collections.Generic;
     using System.Diagnostics;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System;
     using System.Xml;
     

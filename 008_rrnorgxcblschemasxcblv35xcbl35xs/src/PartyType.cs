@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
     /// <summary>

@@ -6,7 +6,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
     using global::System.Linq;
     using global::System.Xml.Linq;
     using global::System.Xml.Schema;
-    using global::System.Xml.Schema.Linq;
+    using global::Xml.Schema.Linq;
     
     
     public class PriceMultiplierType : XTypedElement, IXMetaData {

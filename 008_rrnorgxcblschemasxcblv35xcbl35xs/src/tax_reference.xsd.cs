@@ -5,7 +5,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
     /// There is no doc for this type.
     ///</summary>()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml.Schema.Linq", "4.0.0.0")]
-    public class TaxReferenceType : global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.TaxType, global::System.Xml.Schema.Linq.IXMetaData {
+    public class TaxReferenceType : global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.TaxType, global::Xml.Schema.Linq.IXMetaData {
         
         /// <summary>
         /// Maps each child element name this type may hold to the CLR type used when reading it;
@@ -19,12 +19,12 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// children go in schema order.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static global::System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public static explicit operator TaxReferenceType(global::System.Xml.Linq.XElement xe) {
-            return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<TaxReferenceType>(xe, LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<TaxReferenceType>(xe, LinqToXsdTypeManager.Instance);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -39,25 +39,25 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             // The names are listed in schema sequence order: TaxFunctionQualifierCoded first,
             // TaxTreatmentCodedOther last, eighteen entries in all. Reordering them changes where
             // new child elements are placed.
-            contentModel = new global::System.Xml.Schema.Linq.SequenceContentModelEntity(new global::System.Xml.Schema.Linq.ContentModelEntity[] {
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxFunctionQualifierCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxFunctionQualifierCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxCategoryCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxCategoryCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ReasonTaxExemptCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ReasonTaxExemptCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxTypeCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxTypeCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxPercent", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxPaymentMethodCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxPaymentMethodCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxableAmount", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxableAmountInTaxAccountingCurrency", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxAmount", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxAmountInTaxAccountingCurrency", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxLocation", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxTreatmentCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxTreatmentCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"))});
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxFunctionQualifierCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxFunctionQualifierCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxCategoryCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxCategoryCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ReasonTaxExemptCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ReasonTaxExemptCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxTypeCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxTypeCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxPercent", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxPaymentMethodCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxPaymentMethodCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxableAmount", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxableAmountInTaxAccountingCurrency", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxAmount", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxAmountInTaxAccountingCurrency", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxLocation", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxTreatmentCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TaxTreatmentCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"))});
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -70,7 +70,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             get {
                 // Reads the child as NMTOKEN text; the getter does not check the value against the
                 // TaxTreatmentCode list.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("TaxTreatmentCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("TaxTreatmentCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
             set {
                 // Unlike the Other field below, this setter validates the value against
@@ -83,7 +83,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         public string TaxTreatmentCodedOther {
             get {
                 // Free text that goes with TaxTreatmentCoded, read as a plain xs:string.
-                return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("TaxTreatmentCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(GetElement(global::System.Xml.Linq.XName.Get("TaxTreatmentCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Stored as xs:string with no list check, so any text is accepted.
@@ -93,7 +93,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
                 // Returns the shared static dictionary, so a change to it affects every instance
                 // of this type.
@@ -103,7 +103,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 // Schema element name this type is bound to, in the xCBL 3.5 namespace.
                 return global::System.Xml.Linq.XName.Get("TaxReference", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd");
@@ -112,17 +112,17 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
                 // Marks the type as coming from a schema fragment rather than a whole document
                 // root.
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
                 // The same type manager the explicit cast uses, so element-to-class mapping stays
                 // consistent.
@@ -132,10 +132,10 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        public override global::System.Xml.Schema.Linq.XTypedElement Clone() {
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
             // Returns a new typed wrapper over a copied element, typed as TaxReferenceType rather
             // than the base class.
-            return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<TaxReferenceType>(this);
+            return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<TaxReferenceType>(this);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -169,7 +169,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
             // Returns the model built in the static constructor; it is never rebuilt per instance.
             return contentModel;
         }

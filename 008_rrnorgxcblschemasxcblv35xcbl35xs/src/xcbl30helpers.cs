@@ -170,7 +170,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNum Load(string xmlFile) {
             // The type manager passed here decides which wrapper types children are bound to; a
             // different instance would change how nested elements are typed.
-            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNum, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNum.LineItemNumType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNum, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNum Load(global::System.IO.TextReader xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNum, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNum.LineItemNumType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNum, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNum Parse(string xml) {
             // Parsing a string yields a new tree, so the result shares nothing with any existing
             // wrapper.
-            return global::Xml.Schema.Linq.XTypedServices.Parse<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNum, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNum.LineItemNumType>(xml, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNum, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumType>(xml, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -400,7 +400,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemType Load(string xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemType, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemType.LineItemTypeType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemType, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemTypeType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -413,7 +413,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemType Load(global::System.IO.TextReader xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemType, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemType.LineItemTypeType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemType, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemTypeType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemType Parse(string xml) {
-            return global::Xml.Schema.Linq.XTypedServices.Parse<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemType, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemType.LineItemTypeType>(xml, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemType, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemTypeType>(xml, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -617,7 +617,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReference Load(string xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReference, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReference.LineItemNumberReferenceType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReference, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReferenceType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -630,7 +630,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReference Load(global::System.IO.TextReader xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReference, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReference.LineItemNumberReferenceType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReference, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReferenceType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -643,7 +643,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReference Parse(string xml) {
-            return global::Xml.Schema.Linq.XTypedServices.Parse<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReference, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReference.LineItemNumberReferenceType>(xml, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReference, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LineItemNumberReferenceType>(xml, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -765,7 +765,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// CommodityCode uses a local type nested in ItemIdentifiersType, not a top-level element
         /// wrapper like Category below.
         /// </summary>
-        public global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers.ItemIdentifiersType.CommodityCodeLocalType CommodityCode {
+        public global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiersType.CommodityCodeLocalType CommodityCode {
             get {
                 return this.ContentField.CommodityCode;
             }
@@ -876,7 +876,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers Load(string xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers.ItemIdentifiersType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiersType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -889,7 +889,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers Load(global::System.IO.TextReader xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers.ItemIdentifiersType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiersType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -902,7 +902,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers Parse(string xml) {
-            return global::Xml.Schema.Linq.XTypedServices.Parse<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers.ItemIdentifiersType>(xml, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiers, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ItemIdentifiersType>(xml, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -982,7 +982,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Seller, buyer, standard, substitute and other identifiers use local types nested in
         /// PartNumbersType, while ManufacturerPartNumber is a top-level element wrapper.
         /// </summary>
-        public global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers.PartNumbersType.SellerPartNumberLocalType SellerPartNumber {
+        public global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbersType.SellerPartNumberLocalType SellerPartNumber {
             get {
                 return this.ContentField.SellerPartNumber;
             }
@@ -991,7 +991,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             }
         }
 
-        public global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers.PartNumbersType.BuyerPartNumberLocalType BuyerPartNumber {
+        public global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbersType.BuyerPartNumberLocalType BuyerPartNumber {
             get {
                 return this.ContentField.BuyerPartNumber;
             }
@@ -1009,7 +1009,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             }
         }
 
-        public global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers.PartNumbersType.StandardPartNumberLocalType StandardPartNumber {
+        public global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbersType.StandardPartNumberLocalType StandardPartNumber {
             get {
                 return this.ContentField.StandardPartNumber;
             }
@@ -1018,7 +1018,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             }
         }
 
-        public global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers.PartNumbersType.SubstitutePartNumbersLocalType SubstitutePartNumbers {
+        public global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbersType.SubstitutePartNumbersLocalType SubstitutePartNumbers {
             get {
                 return this.ContentField.SubstitutePartNumbers;
             }
@@ -1027,7 +1027,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             }
         }
 
-        public global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers.PartNumbersType.OtherItemIdentifiersLocalType OtherItemIdentifiers {
+        public global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbersType.OtherItemIdentifiersLocalType OtherItemIdentifiers {
             get {
                 return this.ContentField.OtherItemIdentifiers;
             }
@@ -1128,7 +1128,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers Load(string xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers.PartNumbersType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbersType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -1141,7 +1141,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers Load(global::System.IO.TextReader xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers.PartNumbersType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbersType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -1154,7 +1154,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers Parse(string xml) {
-            return global::Xml.Schema.Linq.XTypedServices.Parse<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers.PartNumbersType>(xml, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbers, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumbersType>(xml, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -1350,7 +1350,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNum Load(string xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNum, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNum.PartNumType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNum, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -1363,7 +1363,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNum Load(global::System.IO.TextReader xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNum, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNum.PartNumType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNum, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumType>(xmlFile, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
@@ -1376,7 +1376,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Loaded XTypedElement.
         /// </returns>
         public static new global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNum Parse(string xml) {
-            return global::Xml.Schema.Linq.XTypedServices.Parse<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNum, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNum.PartNumType>(xml, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNum, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PartNumType>(xml, global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>

@@ -1,5 +1,5 @@
 namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System;
     using System.Diagnostics;
     
