@@ -19,7 +19,7 @@ namespace TorvoVel.Shipment
     {
     }
 
-    public interface IPackage
+    public interface IPackage : IPackageHeader
     {
         TorvoVel.Sender.ISender Sender { get; set; }
         ICourierDataPaczkaWRuchu CourierDataPaczkaWRuchu { get; set; }
@@ -45,49 +45,10 @@ namespace TorvoVel.Shipment
         ICourierDataUps CourierDataUPS { get; set; }
         ICourierDataDPD_DE CourierDataDPD_DE { get; set; }
         ICourierDataFedexInternational CourierDataFedexInternational { get; set; }
-        int? Id { get; set; }
-        int? CourierTypeId { get; set; }
-        int? CourierDeliveryTypeId { get; set; }
-        string CourierDeliveryTypeName { get; set; }
-        string ExternalCode { get; set; }
-        string Waybill { get; set; }
-        DateTime? DateCreate { get; set; }
-        DateTime? DateDispatch { get; set; }
-        int? DocumentId { get; set; }
-        int? DocumentTypeId { get; set; }
-        PackageStates? PackageState { get; set; }
-        string ErrorMessage { get; set; }
-        bool Insurance { get; set; }
-        decimal? InsuranceAmount { get; set; }
-        bool Cod { get; set; }
-        decimal? CodAmount { get; set; }
-        string Description { get; set; }
-        string References { get; set; }
-        string Content { get; set; }
-        string PaymentMethod { get; set; }
-        string DeliveryName { get; set; }
         string Currency { get; set; }
-        string StackTrace { get; set; }
-        int? ReportId { get; set; }
-        int? ArticlesOnLabel { get; set; }
-        int? DocumentOrderId { get; set; }
-        int? DocumentOrderTypeId { get; set; }
-        decimal? DocumentAmount { get; set; }
-        int? PrintId { get; set; }
         byte[] LabelData { get; set; }
         string LabelFileExtension { get; set; }
-        string OrderDescription { get; set; }
-        string CODCurrency { get; set; }
-        long? ForeignId { get; set; }
-        string Guid { get; set; }
-        string CourierDeliveryTypeForeignKey { get; set; }
-        int? OperatorId { get; set; }
         ICourierData CourierData { get; set; }
-        PackageSource? PackageSource { get; set; }
-        string FUserId { get; set; }
-        string ReturnWaybill { get; set; }
-        bool? IsReturnShipment { get; set; }
-        string CourierDeliveryTypeAdditionalInformation { get; set; }
         ICourierDataAmbro CourierDataAmbro { get; set; }
     }
 
