@@ -25,8 +25,9 @@ namespace Examples
                 case "quavefen-server": return QuaveFenExample.RunServer(rest);
                 case "quavefen-client": return QuaveFenExample.RunClient(rest);
                 case "logger-wcf": return LoggerExample.RunWcf(rest);
+                case "sollevik": return SolleVikExample.Run(rest);
                 default:
-                    Console.WriteLine("usage: Examples.exe synemex|lorlaro|misafen|logger|logger-wcf|torvovel|zalretix|rennetix|hydra-host|xcbl|quavefen-server|quavefen-client <arguments>");
+                    Console.WriteLine("usage: Examples.exe synemex|lorlaro|misafen|logger|logger-wcf|torvovel|zalretix|rennetix|hydra-host|xcbl|quavefen-server|quavefen-client|sollevik <arguments>");
                     return 1;
             }
         }

@@ -12,7 +12,8 @@ namespace Examples
     /// Updates the database from the Base/Version folders under the script folder, then prints the
     /// current and the highest available version. An optional file rennetix.settings in the script
     /// folder holds key=value lines: CurrentVersionSql, InsertVersionSql, Suffixes, BaseFolders
-    /// (comma lists), FillGaps (true/false), BackupFolder. The version table must exist.
+    /// (comma lists; an empty Suffixes= takes only &lt;n&gt;.sql), FillGaps (true/false), BackupFolder.
+    /// The version table must exist.
     /// </summary>
     static class RenneTixExample
     {
@@ -51,6 +52,8 @@ namespace Examples
                 SqlCommandInsertVersion = values["InsertVersionSql"],
                 BaseScriptFolders = list("BaseFolders"),
                 FillVersionGaps = values.ContainsKey("FillGaps") && bool.Parse(values["FillGaps"]),
+                // Version files without a suffix; the loader replaces it when suffixes are given.
+                VersionFileRegexPattern = @"^\d+$",
             };
             settings.VersionFileSufixList = list("Suffixes") ?? settings.ScriptVersionTypeMap.Keys.Where(k => k != string.Empty).ToList();
 
