@@ -1,0 +1,6 @@
+namespace TorvoVel.AppView
+{
+    public interface IAppView
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace TorvoVel.Article
+{
+    public interface IArticleAttributeClass
+    {
+        long? ArticleCategoryId { get; set; }
+        long? ForeignArticleCategoryId { get; set; }
+    }
+}

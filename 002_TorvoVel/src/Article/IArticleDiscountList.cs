@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace TorvoVel.Article
+{
+    public interface IArticleDiscountList
+    {
+        string ArticleCode { get; set; }
+        List<IArticleDiscountItem> Items { get; set; }
+    }
+}

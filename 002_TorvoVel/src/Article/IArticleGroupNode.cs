@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace TorvoVel.Article
+{
+    public interface IArticleGroupNode : IArticleGroup
+    {
+        List<IArticleGroupNode> SubItemList { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TorvoVel.Article
+{
+    public interface IArticlePrice : IArticleIdentification
+    {
+        string CurrencyCode { get; set; }
+        string PriceName { get; set; }
+        decimal Value { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TorvoVel.Article
+{
+    public interface IOfferSetItem
+    {
+        IArticle Article { get; set; }
+        int Quantity { get; set; }
+        bool IsMain { get; set; }
+    }
+}

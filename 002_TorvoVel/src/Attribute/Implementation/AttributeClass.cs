@@ -1,0 +1,9 @@
+using System;
+
+namespace TorvoVel.Attribute.Implementation
+{
+    [Serializable]
+    public class AttributeClass
+    {
+    }
+}

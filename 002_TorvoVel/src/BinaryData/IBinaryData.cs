@@ -1,0 +1,7 @@
+namespace TorvoVel.BinaryData
+{
+    public interface IBinaryData
+    {
+        bool? Thumbnail { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorvoVel.Document.DocumentStorage
+{
+    public interface IDocumentStorageShipment
+    {
+    }
+}

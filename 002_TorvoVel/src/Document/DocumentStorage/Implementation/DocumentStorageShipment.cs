@@ -1,0 +1,9 @@
+using System;
+
+namespace TorvoVel.Document.DocumentStorage.Implementation
+{
+    [Serializable]
+    public class DocumentStorageShipment : IDocumentStorageShipment
+    {
+    }
+}

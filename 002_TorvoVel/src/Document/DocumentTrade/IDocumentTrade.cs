@@ -1,0 +1,6 @@
+namespace TorvoVel.Document.DocumentTrade
+{
+    public interface IDocumentTrade
+    {
+    }
+}

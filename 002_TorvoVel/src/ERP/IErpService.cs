@@ -1,0 +1,6 @@
+namespace TorvoVel.ERP
+{
+    public interface IErpService
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace TorvoVel.Enums {
+    public enum ArticleTypes {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorvoVel.Infrastructure.DataFilter
+{
+    public class DatasourcePagedResult<T>
+    {
+    }
+}

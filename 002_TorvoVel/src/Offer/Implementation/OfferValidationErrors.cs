@@ -1,0 +1,6 @@
+namespace TorvoVel.Offer.Implementation
+{
+    public class OfferValidationErrors
+    {
+    }
+}

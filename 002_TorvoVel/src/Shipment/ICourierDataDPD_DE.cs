@@ -1,0 +1,6 @@
+namespace TorvoVel.Shipment
+{
+    public interface ICourierDataDPD_DE
+    {
+    }
+}

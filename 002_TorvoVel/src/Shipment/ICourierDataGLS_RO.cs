@@ -1,0 +1,6 @@
+namespace TorvoVel.Shipment
+{
+    public interface ICourierDataGLS_RO
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorvoVel.Shipment.Implementation
+{
+    public class CourierConfigurationListValue
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorvoVel.Shop
+{
+    public interface IShopService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TorvoVel.Workflow
+{
+    public interface IWorkflowObject
+    {
+    }
+}
