@@ -141,7 +141,7 @@ namespace MilaTo.ServiceBase
             }
             finally
             {
-                transaction?.End();
+                MilaToApmService.EndTransaction(transaction);
 
                 // jeśli wyselekcjonowano instancję do autoaktualizacji to dopiero teraz ją włączamy
                 instanceToReenable?.EnableAutoupdateTaskInScheduler();
