@@ -114,7 +114,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         }
         
         private void SetInnerType(ListOfCountryRequirementType contentField) {
-            this.contentField = (ListOfCountryRequirementType)XTypedServices.GetCloneIfRooted(contentField);
+            this.contentField = XTypedServices.GetCloneIfRooted(contentField);
             XTypedServices.SetName(this, this.contentField);
         }
         
@@ -238,7 +238,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         }
         
         private void SetInnerType(CountryRequirementType contentField) {
-            this.contentField = (CountryRequirementType)XTypedServices.GetCloneIfRooted(contentField);
+            this.contentField = XTypedServices.GetCloneIfRooted(contentField);
             XTypedServices.SetName(this, this.contentField);
         }
         
@@ -353,7 +353,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         }
         
         private void SetInnerType(ListOfSpecificRequirementType contentField) {
-            this.contentField = (ListOfSpecificRequirementType)XTypedServices.GetCloneIfRooted(contentField);
+            this.contentField = XTypedServices.GetCloneIfRooted(contentField);
             XTypedServices.SetName(this, this.contentField);
         }
         
@@ -495,7 +495,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         }
         
         private void SetInnerType(SpecificRequirementType contentField) {
-            this.contentField = (SpecificRequirementType)XTypedServices.GetCloneIfRooted(contentField);
+            this.contentField = XTypedServices.GetCloneIfRooted(contentField);
             XTypedServices.SetName(this, this.contentField);
         }
         
@@ -610,7 +610,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         }
         
         private void SetInnerType(ListOfStructuredNoteType contentField) {
-            this.contentField = (ListOfStructuredNoteType)XTypedServices.GetCloneIfRooted(contentField);
+            this.contentField = XTypedServices.GetCloneIfRooted(contentField);
             XTypedServices.SetName(this, this.contentField);
         }
         
@@ -770,7 +770,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         }
         
         private void SetInnerType(StructuredNoteType contentField) {
-            this.contentField = (StructuredNoteType)XTypedServices.GetCloneIfRooted(contentField);
+            this.contentField = XTypedServices.GetCloneIfRooted(contentField);
             XTypedServices.SetName(this, this.contentField);
         }
         

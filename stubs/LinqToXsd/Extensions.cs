@@ -23,10 +23,5 @@ namespace Xml.Schema.Linq
         {
             return XTypedServices.ParseValue<T>(element, datatype);
         }
-
-        public static T ParseValue<T>(this XAttribute attribute, XmlSchemaDatatype datatype)
-        {
-            return XTypedServices.ParseValue<T>(attribute, datatype);
-        }
     }
 }

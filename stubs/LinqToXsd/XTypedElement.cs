@@ -18,11 +18,6 @@ namespace Xml.Schema.Linq
         {
         }
 
-        protected XTypedElement(XElement xelement)
-        {
-            Untyped = xelement;
-        }
-
         /// <summary>
         /// The element this object views. Created on first use, named by the type's schema name.
         /// </summary>
@@ -106,24 +101,10 @@ namespace Xml.Schema.Linq
             Untyped.SetAttributeValue(name, value == null ? null : XTypedServices.ToXmlString(value, datatype));
         }
 
-        protected internal void SetAttributeWithValidation(XName name, object value, string propertyName, SimpleTypeValidator typeDef)
-        {
-            if (value != null)
-                typeDef.Validate(value, propertyName);
-            SetAttribute(name, value, typeDef.Datatype);
-        }
-
         /// <summary>Sets the element's own text (simple content).</summary>
         protected internal void SetValue(object value, XmlSchemaDatatype datatype)
         {
             Untyped.Value = value == null ? string.Empty : XTypedServices.ToXmlString(value, datatype);
-        }
-
-        protected internal void SetValueWithValidation(object value, string propertyName, SimpleTypeValidator typeDef)
-        {
-            if (value != null)
-                typeDef.Validate(value, propertyName);
-            SetValue(value, typeDef.Datatype);
         }
 
         private void SetTypedElement(XName name, XTypedElement value)

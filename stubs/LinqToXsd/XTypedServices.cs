@@ -57,21 +57,6 @@ namespace Xml.Schema.Linq
             return typed;
         }
 
-        public static T Load<T>(string xmlFile, ILinqToXsdTypeManager typeManager) where T : XTypedElement, new()
-        {
-            return ToXTypedElement<T>(XElement.Load(xmlFile), typeManager);
-        }
-
-        public static T Load<T>(TextReader reader, ILinqToXsdTypeManager typeManager) where T : XTypedElement, new()
-        {
-            return ToXTypedElement<T>(XElement.Load(reader), typeManager);
-        }
-
-        public static T Load<T>(XmlReader reader, ILinqToXsdTypeManager typeManager) where T : XTypedElement, new()
-        {
-            return ToXTypedElement<T>(XElement.Load(reader), typeManager);
-        }
-
         public static W Load<W, C>(string xmlFile, ILinqToXsdTypeManager typeManager)
             where W : XTypedElement, new()
             where C : XTypedElement, new()
@@ -84,18 +69,6 @@ namespace Xml.Schema.Linq
             where C : XTypedElement, new()
         {
             return ToXTypedElement<W, C>(XElement.Load(reader), typeManager);
-        }
-
-        public static W Load<W, C>(XmlReader reader, ILinqToXsdTypeManager typeManager)
-            where W : XTypedElement, new()
-            where C : XTypedElement, new()
-        {
-            return ToXTypedElement<W, C>(XElement.Load(reader), typeManager);
-        }
-
-        public static T Parse<T>(string xml, ILinqToXsdTypeManager typeManager) where T : XTypedElement, new()
-        {
-            return ToXTypedElement<T>(XElement.Parse(xml), typeManager);
         }
 
         public static W Parse<W, C>(string xml, ILinqToXsdTypeManager typeManager)
@@ -136,11 +109,11 @@ namespace Xml.Schema.Linq
         }
 
         /// <summary>The object itself, or a clone of it when its element already has a parent.</summary>
-        public static XTypedElement GetCloneIfRooted(XTypedElement typed)
+        public static T GetCloneIfRooted<T>(T typed) where T : XTypedElement
         {
             if (typed == null)
                 return null;
-            return typed.Untyped.Parent != null ? typed.Clone() : typed;
+            return typed.Untyped.Parent != null ? (T)typed.Clone() : typed;
         }
 
         /// <summary>
@@ -170,12 +143,7 @@ namespace Xml.Schema.Linq
                 simpleList.Add(item);
         }
 
-        /// <summary>The value of the element or attribute, or the given default when it is absent.</summary>
-        public static T ParseValue<T>(XElement element, XmlSchemaDatatype datatype, T defaultValue)
-        {
-            return element == null ? defaultValue : ParseValue<T>(element.Value, datatype);
-        }
-
+        /// <summary>The value of the attribute, or the given default when it is absent.</summary>
         public static T ParseValue<T>(XAttribute attribute, XmlSchemaDatatype datatype, T defaultValue)
         {
             return attribute == null ? defaultValue : ParseValue<T>(attribute.Value, datatype);
