@@ -237,9 +237,9 @@ namespace RenneTix
             var childDirectories = Directory.GetDirectories(directoryPath);
             if(childDirectories != null && childDirectories.Length > 0)
             {
-                // Subfolders are visited in numeric prefix order of the full path; paths without a
+                // Subfolders are visited in numeric prefix order of the folder name; folders without a
                 // leading number sort first as null.
-                foreach (var childDirectory in childDirectories.OrderBy(d => this.GetOrderNumberByName(d)))
+                foreach (var childDirectory in childDirectories.OrderBy(d => this.GetOrderNumberByName(Path.GetFileName(d))))
                 {
                     var childFiles = this.GetScriptsByDirectory(childDirectory,versionNumber,versionLimit);
 

@@ -137,6 +137,20 @@ namespace RenneTix.Tests
         }
 
         [Fact]
+        public void UpdateToVersion_NumberedSubfolders_RunInNumericOrder()
+        {
+            var settings = Prepare("rennetix_subfolders");
+            foreach (int version in new[] { 10, 9, 100, 11, 2 })
+            {
+                Script($"Version/{version}/{version}.sql", Applying("v" + version));
+            }
+
+            new DatabaseVersionService(settings).UpdateToVersion(false, null, null);
+
+            Assert.Equal(new[] { "v2", "v9", "v10", "v11", "v100" }, Applied("rennetix_subfolders"));
+        }
+
+        [Fact]
         public void GetMaxAvailableVersion_IsHighestMatchingScriptIncludingSubfolders()
         {
             var settings = Settings("rennetix_max", "ERPXL");
