@@ -50,10 +50,13 @@ public class DatabaseServiceTests
 
             AxcDatabaseServiceBase.ExecuteSQLByConnection("DELETE FROM cdn.Konfig", returnDataTable: false, connection: connection, transaction: transaction);
             DataTable inside = AxcDatabaseServiceBase.ExecuteSQLByConnection("SELECT COUNT(*) FROM cdn.Konfig", connection: connection, transaction: transaction);
+            DataTable afterStatement = AxcDatabaseServiceBase.ExecuteSQLByConnection("SELECT COUNT(*) FROM cdn.Konfig",
+                preExecutionSql: "INSERT INTO cdn.Konfig VALUES (1, 1)", connection: connection, transaction: transaction);
             transaction.Rollback();
 
             Assert.Equal(ConnectionState.Open, connection.State);
             Assert.Equal(0, System.Convert.ToInt32(inside.Rows[0][0]));
+            Assert.Equal(1, System.Convert.ToInt32(afterStatement.Rows[0][0]));
         }
         Assert.Equal(new[] { 2 }, ErpDatabase.Ints("SELECT COUNT(*) FROM cdn.Konfig"));
     }

@@ -74,12 +74,13 @@ namespace ZalreTix.Database
                 if (sqlConnection.State == ConnectionState.Closed)
                     sqlConnection.Open();
 
-                // The pre-execution statement runs on the same connection but outside any
+                // The pre-execution statement runs on the same connection and within any
                 // transaction passed in.
                 if (preExecutionSql != null)
                 {
                     SqlCommand preExecutionSqlCommand = new SqlCommand(preExecutionSql);
                     preExecutionSqlCommand.Connection = sqlConnection;
+                    preExecutionSqlCommand.Transaction = transaction;
                     preExecutionSqlCommand.ExecuteNonQuery();
                 }
 
