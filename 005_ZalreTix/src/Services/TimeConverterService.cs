@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 
 namespace ZalreTix.Services
 {
@@ -10,9 +9,6 @@ namespace ZalreTix.Services
         /// </summary>
         public static int ConvertToClarion(DateTime date)
         {
-            DateTimeFormatInfo dateTimeFormatInfo = new DateTimeFormatInfo();
-            dateTimeFormatInfo.DateSeparator = "/";
-
             DateTime.TryParse("1800-12-28", out var clarionStartDate);
             return (date - clarionStartDate).Days;
         }
