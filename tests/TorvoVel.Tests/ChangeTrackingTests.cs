@@ -22,6 +22,7 @@ namespace TorvoVelTests
         // setters that mark it only when the value changes
         [InlineData(typeof(Article), "Name", "Chair", "Table", false)]
         [InlineData(typeof(Article), "WeightGross", 2.5, 3.0, false)]
+        [InlineData(typeof(Article), "LotEnabled", true, false, false)]
         [InlineData(typeof(Configuration), "StringValue3", "abc", "abd", false)]
         [InlineData(typeof(Report), "Name", "Sales", "Stock", false)]
         [InlineData(typeof(ParameterDefinition), "DataTypeId", 3, 4, false)]

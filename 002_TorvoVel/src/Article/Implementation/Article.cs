@@ -378,10 +378,9 @@ namespace TorvoVel.Article.Implementation
             }
             set
             {
-                // The change check compares against the LotEnabled value. The name recorded in the
-                // entity state is the one passed here.
+                // Tracked only when the value differs from the stored one.
                 if (value != _lotEnabled)
-                    SetEntityState(EntityStateType.Modified, nameof(LotExpirationDateRequired));
+                    SetEntityState(EntityStateType.Modified, nameof(LotEnabled));
                 _lotEnabled = value;
             }
         }
