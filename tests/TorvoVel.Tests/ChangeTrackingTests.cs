@@ -19,6 +19,7 @@ namespace TorvoVelTests
         [InlineData(typeof(Sources), "Name", "Shop", "Shop 2", true)]
         [InlineData(typeof(DocumentStorageHeader), "CustomerCode", "K1", "K2", true)]
         [InlineData(typeof(DocumentStorageItem), "SourceWarehouseLocation", "A-01", "A-02", true)]
+        [InlineData(typeof(ArticleNorm), "MinQuantity", 2.0, 3.0, true)]
         // setters that mark it only when the value changes
         [InlineData(typeof(Article), "Name", "Chair", "Table", false)]
         [InlineData(typeof(Article), "WeightGross", 2.5, 3.0, false)]

@@ -21,15 +21,11 @@ namespace TorvoVel.Article.Implementation
         private int? _id;
         public int? Id { get { return _id; } set { _id = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Id"); } }
         private int? _localizationId;
-        /// <summary>
-        /// This setter and the ones after it flag the change under the name "Id", not under their
-        /// own property name.
-        /// </summary>
-        public int? LocalizationId { get { return _localizationId; } set { _localizationId = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Id"); } }
+        public int? LocalizationId { get { return _localizationId; } set { _localizationId = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "LocalizationId"); } }
         private string _localizationFullAddress;
-        public string LocalizationFullAddress { get { return _localizationFullAddress; } set { _localizationFullAddress = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Id"); } }
+        public string LocalizationFullAddress { get { return _localizationFullAddress; } set { _localizationFullAddress = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "LocalizationFullAddress"); } }
         private decimal _maxQuantity;
-        public decimal MaxQuantity { get { return _maxQuantity; } set { _maxQuantity = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Id"); } }
+        public decimal MaxQuantity { get { return _maxQuantity; } set { _maxQuantity = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "MaxQuantity"); } }
         
         /// <summary>
         /// OptionalField lets older serialized data without this field still load. The field is
@@ -40,13 +36,13 @@ namespace TorvoVel.Article.Implementation
         public bool? ArticleIsActive { get => _articleIsActive; set => _articleIsActive = value; }
 
         private decimal _minQuantity;
-        public decimal MinQuantity { get { return _minQuantity; } set { _minQuantity = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Id");}}
+        public decimal MinQuantity { get { return _minQuantity; } set { _minQuantity = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "MinQuantity");}}
         private decimal _orderQuantity;
-        public decimal OrderQuantity { get { return _orderQuantity; } set { _orderQuantity = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Id"); } }
+        public decimal OrderQuantity { get { return _orderQuantity; } set { _orderQuantity = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "OrderQuantity"); } }
         private int? _warehouseId;
-        public int? WarehouseId { get { return _warehouseId; } set { _warehouseId = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Id"); } }
+        public int? WarehouseId { get { return _warehouseId; } set { _warehouseId = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "WarehouseId"); } }
         private string _warehouseCode;
-        public string WarehouseCode { get { return _warehouseCode; } set { _warehouseCode = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Id"); } }
+        public string WarehouseCode { get { return _warehouseCode; } set { _warehouseCode = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "WarehouseCode"); } }
        
 
         /// <summary>
