@@ -13,11 +13,11 @@ namespace TorvoVel.Article.Implementation
         public int? Id { get; set; }
         public int? ArticleId { get; set; }
         private string _code;
-        public string Code { get { return _code; } set { ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Code"); _code = value; } }
+        public string Code { get { return _code; } set { SetEntityState(EntityStateType.Modified, "Code"); _code = value; } }
         private bool _isRequired;
-        public bool IsRequired { get { return _isRequired; } set { ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "IsRequired"); _isRequired = value; } }
+        public bool IsRequired { get { return _isRequired; } set { SetEntityState(EntityStateType.Modified, "IsRequired"); _isRequired = value; } }
         private bool _isDisplayed;
-        public bool IsDisplayed { get { return _isDisplayed; } set { ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "IsDisplayed"); _isDisplayed = value; } }
+        public bool IsDisplayed { get { return _isDisplayed; } set { SetEntityState(EntityStateType.Modified, "IsDisplayed"); _isDisplayed = value; } }
         public string Value { get; set; }
         public int? ArticleLotId { get; set; }
     }

@@ -15,17 +15,17 @@ namespace TorvoVel.Article.Implementation
     public class ArticleNorm : WelbelioBusinessObject, IArticleNorm
     {
         private int? _articleId;
-        public int? ArticleId { get { return _articleId; } set { _articleId = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "ArticleId"); } }
+        public int? ArticleId { get { return _articleId; } set { _articleId = value; SetEntityState(EntityStateType.Modified, "ArticleId"); } }
         private string _articleCode;
-        public string ArticleCode { get { return _articleCode; } set { _articleCode = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "ArticleCode"); } }
+        public string ArticleCode { get { return _articleCode; } set { _articleCode = value; SetEntityState(EntityStateType.Modified, "ArticleCode"); } }
         private int? _id;
-        public int? Id { get { return _id; } set { _id = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Id"); } }
+        public int? Id { get { return _id; } set { _id = value; SetEntityState(EntityStateType.Modified, "Id"); } }
         private int? _localizationId;
-        public int? LocalizationId { get { return _localizationId; } set { _localizationId = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "LocalizationId"); } }
+        public int? LocalizationId { get { return _localizationId; } set { _localizationId = value; SetEntityState(EntityStateType.Modified, "LocalizationId"); } }
         private string _localizationFullAddress;
-        public string LocalizationFullAddress { get { return _localizationFullAddress; } set { _localizationFullAddress = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "LocalizationFullAddress"); } }
+        public string LocalizationFullAddress { get { return _localizationFullAddress; } set { _localizationFullAddress = value; SetEntityState(EntityStateType.Modified, "LocalizationFullAddress"); } }
         private decimal _maxQuantity;
-        public decimal MaxQuantity { get { return _maxQuantity; } set { _maxQuantity = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "MaxQuantity"); } }
+        public decimal MaxQuantity { get { return _maxQuantity; } set { _maxQuantity = value; SetEntityState(EntityStateType.Modified, "MaxQuantity"); } }
         
         /// <summary>
         /// OptionalField lets older serialized data without this field still load. The field is
@@ -36,13 +36,13 @@ namespace TorvoVel.Article.Implementation
         public bool? ArticleIsActive { get => _articleIsActive; set => _articleIsActive = value; }
 
         private decimal _minQuantity;
-        public decimal MinQuantity { get { return _minQuantity; } set { _minQuantity = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "MinQuantity");}}
+        public decimal MinQuantity { get { return _minQuantity; } set { _minQuantity = value; SetEntityState(EntityStateType.Modified, "MinQuantity");}}
         private decimal _orderQuantity;
-        public decimal OrderQuantity { get { return _orderQuantity; } set { _orderQuantity = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "OrderQuantity"); } }
+        public decimal OrderQuantity { get { return _orderQuantity; } set { _orderQuantity = value; SetEntityState(EntityStateType.Modified, "OrderQuantity"); } }
         private int? _warehouseId;
-        public int? WarehouseId { get { return _warehouseId; } set { _warehouseId = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "WarehouseId"); } }
+        public int? WarehouseId { get { return _warehouseId; } set { _warehouseId = value; SetEntityState(EntityStateType.Modified, "WarehouseId"); } }
         private string _warehouseCode;
-        public string WarehouseCode { get { return _warehouseCode; } set { _warehouseCode = value; ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "WarehouseCode"); } }
+        public string WarehouseCode { get { return _warehouseCode; } set { _warehouseCode = value; SetEntityState(EntityStateType.Modified, "WarehouseCode"); } }
        
 
         /// <summary>

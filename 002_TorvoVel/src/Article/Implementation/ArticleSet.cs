@@ -17,18 +17,18 @@ namespace TorvoVel.Article.Implementation
         /// The state is flagged before the field is written. The field name given is what marks the
         /// changed column.
         /// </summary>
-        public string Code { get { return _code; } set { if (_code != value) ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Code"); _code = value; } }
+        public string Code { get { return _code; } set { if (_code != value) SetEntityState(EntityStateType.Modified, "Code"); _code = value; } }
 
         public int? ForeignId { get; set; }
 
         private string _name;
-        public string Name { get { return _name; } set { if (_name != value) ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Name"); _name = value; } }
+        public string Name { get { return _name; } set { if (_name != value) SetEntityState(EntityStateType.Modified, "Name"); _name = value; } }
 
         private bool _isDefault;
-        public bool IsDefault { get { return _isDefault; } set { if (_isDefault != value) ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "IsDefault"); _isDefault = value; } }
+        public bool IsDefault { get { return _isDefault; } set { if (_isDefault != value) SetEntityState(EntityStateType.Modified, "IsDefault"); _isDefault = value; } }
 
         private decimal _produceQuantity;
-        public decimal ProduceQuantity { get { return _produceQuantity; } set { if (_produceQuantity != value) ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "ProduceQuantity"); _produceQuantity = value; } }
+        public decimal ProduceQuantity { get { return _produceQuantity; } set { if (_produceQuantity != value) SetEntityState(EntityStateType.Modified, "ProduceQuantity"); _produceQuantity = value; } }
 
         public int? ArticleUnitId { get; set; }
 

@@ -15,17 +15,17 @@ namespace TorvoVel.Article.Implementation
         public int ArticleSetId { get; set; }
 
         private int _articleId;
-        public int ArticleId { get { return _articleId; } set { if (_articleId != value) ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "ArticleId"); _articleId = value; } }
+        public int ArticleId { get { return _articleId; } set { if (_articleId != value) SetEntityState(EntityStateType.Modified, "ArticleId"); _articleId = value; } }
 
         private decimal _quantity;
-        public decimal Quantity { get { return _quantity; } set { if (_quantity != value) ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "Quantity"); _quantity = value; } }
+        public decimal Quantity { get { return _quantity; } set { if (_quantity != value) SetEntityState(EntityStateType.Modified, "Quantity"); _quantity = value; } }
 
         public int? ArticleUnitId { get; set; }
 
         public int? SourceId { get; set; }
 
         private string _articleCode;
-        public string ArticleCode { get { return _articleCode; } set { if (_articleCode != value) ((WelbelioBusinessObject)this).SetEntityState(EntityStateType.Modified, "ArticleCode"); _articleCode = value; } }
+        public string ArticleCode { get { return _articleCode; } set { if (_articleCode != value) SetEntityState(EntityStateType.Modified, "ArticleCode"); _articleCode = value; } }
 
         public string ArticleName { get; set; }
     }
