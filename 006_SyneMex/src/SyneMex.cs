@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -30,9 +29,6 @@ namespace SyneMex
             // returns an object or throws.
             if (xmlBytes == null || xmlBytes.Length == 0)
                 return null;
-
-            // Pretvoriti byte[] u string sa UTF-8
-            string xmlString = Encoding.UTF8.GetString(xmlBytes, 0, xmlBytes.Length);
 
             // Kreirati MemoryStream i proslijediti u XDocument
             Stream memoryStream = new MemoryStream(xmlBytes);
