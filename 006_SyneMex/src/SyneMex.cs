@@ -61,14 +61,14 @@ namespace SyneMex
 
             // Only the first CustomerCode under any SalesReport element is taken; whitespace-only
             // text counts as missing.
-            XElement elem = (from el in xmlDocument.Descendants("SalesReport").Elements("CustomerCode") select el).FirstOrDefault();
-            orderReport.CustomerCode = elem == null || (String.IsNullOrWhiteSpace(elem.Value)) ? null : elem.Value;
+            XElement customerCodeXml = (from el in xmlDocument.Descendants("SalesReport").Elements("CustomerCode") select el).FirstOrDefault();
+            orderReport.CustomerCode = customerCodeXml == null || (String.IsNullOrWhiteSpace(customerCodeXml.Value)) ? null : customerCodeXml.Value;
 
-            XElement elem2 = (from el in xmlDocument.Descendants("SalesReport").Elements("DocumentDate") select el).FirstOrDefault();
+            XElement documentDateXml = (from el in xmlDocument.Descendants("SalesReport").Elements("DocumentDate") select el).FirstOrDefault();
             DateTime dat;
             // Unparsable or absent dates become null rather than throwing; TryParse follows the
             // current culture, so the same text can read differently on another machine.
-            orderReport.DocumentDate = elem2 != null && (DateTime.TryParse(elem2.Value, out dat)) ? (DateTime?)dat : null;
+            orderReport.DocumentDate = documentDateXml != null && (DateTime.TryParse(documentDateXml.Value, out dat)) ? (DateTime?)dat : null;
 
             decimal tmpValue;
 
