@@ -14,20 +14,20 @@ namespace TorvoVel.Customer.Extensions
             string outStreet1 = street ?? string.Empty;
             string outStreet2 = street2 ?? string.Empty;
 
-            bool isHouseNb = string.IsNullOrWhiteSpace(houseNb);
-            bool isApartmentNb = string.IsNullOrWhiteSpace(apartmentNb);
+            bool isHouseNbBlank = string.IsNullOrWhiteSpace(houseNb);
+            bool isApartmentNbBlank = string.IsNullOrWhiteSpace(apartmentNb);
 
             //W obu budynek
-            if (!isHouseNb)
+            if (!isHouseNbBlank)
                 outStreet1 = outStreet1 + " " + houseNb;
 
             //Tylko w budynku jest mieszkanie
-            if (!isHouseNb && !isApartmentNb)
+            if (!isHouseNbBlank && !isApartmentNbBlank)
                 outStreet1 = outStreet1 + "/";
 
             //W osobnym mieszkanie
-            if (!isApartmentNb)
-                outStreet1 = outStreet1 + (isHouseNb ? " " : "") + apartmentNb;
+            if (!isApartmentNbBlank)
+                outStreet1 = outStreet1 + (isHouseNbBlank ? " " : "") + apartmentNb;
 
 
             //Czy dlugość będzie za duża?
