@@ -122,6 +122,7 @@ namespace Hydra
             // only the number is compared, so swapping procedures at equal count is not reported.
             int count = this.modules.Count;
             this.modules.Clear();
+            this.specialModules.Clear();
             foreach (Type type in this.callbackAssembly.GetExportedTypes())
             {
                 this.CheckForModules(type);

@@ -112,6 +112,8 @@ namespace Hydra.Tests
             Assert.Equal(new DateTime(2020, 2, 1), header.Created);
             Assert.True(header.IsGenerated);
             Assert.NotNull(header.GetClassForProcedure(Procedures.KnAEdycja));
+            header.GetDataFromAssembly(false, true);
+            Assert.NotNull(header.GetSpecialClass(typeof(ISynchronizationCallback)));
         }
 
         [Fact]

@@ -31,4 +31,17 @@ namespace GeneratedPlugin
         {
         }
     }
+
+    [SubscribeSynchronization("Synchronizacja")]
+    public class SyncPlugin : ISynchronizationCallback
+    {
+        public bool BeforeSynchronization(string FilePath)
+        {
+            return true;
+        }
+
+        public void AfterSynchronization(string FilePath)
+        {
+        }
+    }
 }
