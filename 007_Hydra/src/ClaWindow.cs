@@ -75,8 +75,8 @@ namespace Hydra
         {
             // Weight 700 or above counts as bold, so 800 reads true; a missing value is taken as
             // normal weight 400.
-            get { return Int32.Parse(FontStyleRaw ?? "400") >= 700; }
-            set { FontStyleRaw = value ? "700" : "400"; }
+            get { return (Int32.Parse(FontStyleRaw ?? "400") & 0xFFF) >= 700; }
+            set { FontStyleRaw = ((Int32.Parse(FontStyleRaw ?? "400") & ~0xFFF) | (value ? 700 : 400)).ToString(); }
         }
         public ClaWindow Parent
         {
