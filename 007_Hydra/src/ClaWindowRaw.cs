@@ -131,13 +131,13 @@ namespace Hydra
 
         public event TakeEventDelegate OnBeforeMouseDown
         {
-            add { this.AddSubscription(true, Events.Accepted, value); }
-            remove { this.RemoveSubscription(true, Events.Accepted, value); }
+            add { this.AddSubscription(true, Events.MouseDown, value); }
+            remove { this.RemoveSubscription(true, Events.MouseDown, value); }
         }
         public event TakeEventDelegate OnAfterMouseDown
         {
-            add { this.AddSubscription(false, Events.Accepted, value); }
-            remove { this.RemoveSubscription(false, Events.Accepted, value); }
+            add { this.AddSubscription(false, Events.MouseDown, value); }
+            remove { this.RemoveSubscription(false, Events.MouseDown, value); }
         }
 
         public event TakeEventDelegate OnBeforeMouseUp
