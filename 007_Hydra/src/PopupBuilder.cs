@@ -89,7 +89,7 @@ namespace Hydra
                 obj.lLevel = level;
                 // The level is lowered after it is assigned, so the item carrying "}" still
                 // belongs to the inner level; for example "A{B|C}|D" gives levels 0,1,1,0.
-                level -= sItem.Contains("}") ? 1 : 0;
+                level -= sItem.Length - sItem.Replace("}", "").Length;
                 // The icon is written as [31848(name)] and everything after it is taken, then cut
                 // at ")".
                 if (sItem.IndexOf("[31848(") != -1) obj.sIcon = sItem.Substring(sItem.IndexOf("[31848(") + "[31848(".Length);
@@ -121,11 +121,11 @@ namespace Hydra
             });
             foreach (XLPopupItem item in lstItems)
             {
-                // Only one "}" is written per step, so going up more than one level at once gives
-                // too few closing braces.
+                // One "}" is written for each level closed, so going up several levels at once
+                // keeps the braces balanced.
                 if (previousLevel > item.lLevel)
                 {
-                    sResult += "}|";
+                    sResult += new String('}', previousLevel - item.lLevel) + "|";
                 }
                 else if (previousLevel < item.lLevel)
                 {

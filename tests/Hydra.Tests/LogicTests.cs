@@ -39,6 +39,7 @@ namespace Hydra.Tests
         [Theory]
         [InlineData("Nowy{~[31848(dok.wmf)]Faktura|Paragon}|Usuń")]
         [InlineData("A|B{C{D}}")]
+        [InlineData("A{B{C}}|D")]
         public void PopupIsRebuiltFromItsItems(string text)
         {
             Assert.Equal(text, new XLPopup(text).GetPopupString());
