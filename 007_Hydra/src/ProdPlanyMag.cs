@@ -31,10 +31,10 @@ namespace Hydra
         /// <exclude />
         public static Byte PPM_MagDlaElem
         {
-            // Byte.Parse accepts only 0 to 255, and ToString on a byte writes the same digits
-            // back.
-            get { return Byte.Parse(Runtime.FileController.GetField("PPM_MagDlaElem", HydraThread.Id)); }
-            set { Runtime.FileController.SetField("PPM_MagDlaElem", value.ToString(), HydraThread.Id); }
+            // The stored -1 (direct link to the element) is read as Byte.MaxValue, and
+            // Byte.MaxValue is written back as -1.
+            get { return unchecked((Byte)Int16.Parse(Runtime.FileController.GetField("PPM_MagDlaElem", HydraThread.Id))); }
+            set { Runtime.FileController.SetField("PPM_MagDlaElem", value == Byte.MaxValue ? "-1" : value.ToString(), HydraThread.Id); }
         }
     }
 }

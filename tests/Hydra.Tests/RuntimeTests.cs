@@ -198,6 +198,8 @@ namespace Hydra.Tests
             Start(false);
             KntKarty.Knt_GIDNumer = 123456;
             Assert.Equal("123456", Runtime.FileController.GetField("Knt_GIDNumer", HydraThread.Id));
+            Runtime.FileController.SetField("PPM_MagDlaElem", "-1", HydraThread.Id);
+            Assert.Equal(Byte.MaxValue, ProdPlanyMag.PPM_MagDlaElem);
             Runtime.FileController.SetField("Knt_GIDNumer", "12x", HydraThread.Id);
             Assert.Throws<FormatException>(() => KntKarty.Knt_GIDNumer);
         }
