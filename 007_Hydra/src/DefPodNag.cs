@@ -19,8 +19,7 @@ namespace Hydra
         /// </summary>
         public static Int64 DPN_ID
         {
-            // The cast after Int64.Parse changes nothing. The parse alone decides the range.
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DPN_ID", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DPN_ID", HydraThread.Id)); }
             // The setter writes the value with plain ToString(), the same form the getter parses,
             // so a round trip returns the same number.
             set { Hydra.Runtime.FileController.SetField("DPN_ID", value.ToString(), HydraThread.Id); }
@@ -38,13 +37,13 @@ namespace Hydra
         {
             // Int16 limits this field to -32768..32767. Stored text such as "40000" makes the
             // getter throw even though the setter could never have written it.
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DPN_Wersja", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DPN_Wersja", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_Wersja", value.ToString(), HydraThread.Id); }
         }
 
         public static Int16 DPN_TypPodatku
         {
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DPN_TypPodatku", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DPN_TypPodatku", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_TypPodatku", value.ToString(), HydraThread.Id); }
         }
 
@@ -54,7 +53,7 @@ namespace Hydra
         /// </summary>
         public static byte DPN_Zalacznik
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DPN_Zalacznik", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DPN_Zalacznik", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_Zalacznik", value.ToString(), HydraThread.Id); }
         }
 
@@ -70,73 +69,73 @@ namespace Hydra
         /// </summary>
         public static Int64 DPN_DataOd
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DPN_DataOd", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DPN_DataOd", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_DataOd", value.ToString(), HydraThread.Id); }
         }
 
         public static Int64 DPN_DataDo
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DPN_DataDo", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DPN_DataDo", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_DataDo", value.ToString(), HydraThread.Id); }
         }
 
         public static Int16 DPN_IloscStron
         {
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DPN_IloscStron", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DPN_IloscStron", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_IloscStron", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DPN_Platnosci
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DPN_Platnosci", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DPN_Platnosci", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_Platnosci", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DPN_Ksiegowanie
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DPN_Ksiegowanie", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DPN_Ksiegowanie", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_Ksiegowanie", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DPN_NrPozIloscPodpoziomow
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DPN_NrPozIloscPodpoziomow", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DPN_NrPozIloscPodpoziomow", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_NrPozIloscPodpoziomow", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DPN_ZalacznikOkresDef
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DPN_ZalacznikOkresDef", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DPN_ZalacznikOkresDef", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_ZalacznikOkresDef", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DPN_PoczatekOkresu
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DPN_PoczatekOkresu", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DPN_PoczatekOkresu", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_PoczatekOkresu", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DPN_KoniecOkresu
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DPN_KoniecOkresu", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DPN_KoniecOkresu", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_KoniecOkresu", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DPN_PoczatekPodOkresu
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DPN_PoczatekPodOkresu", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DPN_PoczatekPodOkresu", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_PoczatekPodOkresu", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DPN_KoniecPodOkresu
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DPN_KoniecPodOkresu", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DPN_KoniecPodOkresu", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_KoniecPodOkresu", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DPN_TypDeklaracji
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DPN_TypDeklaracji", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DPN_TypDeklaracji", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_TypDeklaracji", value.ToString(), HydraThread.Id); }
         }
 
@@ -156,7 +155,7 @@ namespace Hydra
         /// </summary>
         public static Int64 DPN_WersjaNadrzednej
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DPN_WersjaNadrzednej", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DPN_WersjaNadrzednej", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_WersjaNadrzednej", value.ToString(), HydraThread.Id); }
         }
 
@@ -168,13 +167,13 @@ namespace Hydra
 
         public static byte DPN_TypUrzedu
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DPN_TypUrzedu", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DPN_TypUrzedu", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_TypUrzedu", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DPN_Lp
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DPN_Lp", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DPN_Lp", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DPN_Lp", value.ToString(), HydraThread.Id); }
         }
 

@@ -16,37 +16,37 @@ namespace Hydra
         /// </summary>
         public static Int16 DT_GIDTyp
         {
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DT_GIDTyp", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DT_GIDTyp", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_GIDTyp", value.ToString(), HydraThread.Id); }
         }
 
         public static Int64 DT_GIDFirma
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DT_GIDFirma", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DT_GIDFirma", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_GIDFirma", value.ToString(), HydraThread.Id); }
         }
 
         public static Int64 DT_GIDNumer
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DT_GIDNumer", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DT_GIDNumer", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_GIDNumer", value.ToString(), HydraThread.Id); }
         }
 
         public static Int16 DT_GIDLp
         {
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DT_GIDLp", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DT_GIDLp", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_GIDLp", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DT_DC
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DT_DC", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DT_DC", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_DC", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DT_Znak
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DT_Znak", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DT_Znak", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_Znak", value.ToString(), HydraThread.Id); }
         }
 
@@ -68,19 +68,19 @@ namespace Hydra
         /// </summary>
         public static Int16 DT_Rok
         {
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DT_Rok", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DT_Rok", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_Rok", value.ToString(), HydraThread.Id); }
         }
 
         public static Int16 DT_Miesiac
         {
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DT_Miesiac", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DT_Miesiac", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_Miesiac", value.ToString(), HydraThread.Id); }
         }
 
         public static Int16 DT_Dzien
         {
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DT_Dzien", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DT_Dzien", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_Dzien", value.ToString(), HydraThread.Id); }
         }
 
@@ -92,7 +92,7 @@ namespace Hydra
 
         public static Int64 DT_FirmaKonta
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DT_FirmaKonta", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DT_FirmaKonta", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_FirmaKonta", value.ToString(), HydraThread.Id); }
         }
 
@@ -106,7 +106,7 @@ namespace Hydra
         {
             // If the stored text ever held the culture's own separator or a group separator, the
             // result would depend on the culture. Only dot-form text gives a stable result.
-            get { return (decimal)(decimal.Parse(Hydra.Runtime.FileController.GetField("DT_Kwota", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator))); }
+            get { return decimal.Parse(Hydra.Runtime.FileController.GetField("DT_Kwota", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
             // The setter does the reverse. With a comma culture, 12.5m formats as "12,5" and is
             // stored as "12.5". The default decimal ToString() adds no group separators, so only
             // the decimal mark is replaced.
@@ -119,7 +119,7 @@ namespace Hydra
         /// </summary>
         public static decimal DT_Pozostaje
         {
-            get { return (decimal)(decimal.Parse(Hydra.Runtime.FileController.GetField("DT_Pozostaje", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator))); }
+            get { return decimal.Parse(Hydra.Runtime.FileController.GetField("DT_Pozostaje", HydraThread.Id).Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)); }
             set { Hydra.Runtime.FileController.SetField("DT_Pozostaje", value.ToString().Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "."), HydraThread.Id); }
         }
 
@@ -131,69 +131,66 @@ namespace Hydra
 
         public static Int16 DT_NrKursu
         {
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DT_NrKursu", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DT_NrKursu", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_NrKursu", value.ToString(), HydraThread.Id); }
         }
 
         public static Int64 DT_Termin
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DT_Termin", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DT_Termin", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_Termin", value.ToString(), HydraThread.Id); }
         }
 
         public static Int64 DT_DataRozliczenia
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DT_DataRozliczenia", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DT_DataRozliczenia", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_DataRozliczenia", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DT_Rozliczony
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DT_Rozliczony", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DT_Rozliczony", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_Rozliczony", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DT_Nierozliczony
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DT_Nierozliczony", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DT_Nierozliczony", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_Nierozliczony", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DT_KorektaBO
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DT_KorektaBO", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DT_KorektaBO", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_KorektaBO", value.ToString(), HydraThread.Id); }
         }
 
         public static Int64 DT_DataOddzialu
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DT_DataOddzialu", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DT_DataOddzialu", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_DataOddzialu", value.ToString(), HydraThread.Id); }
         }
 
         public static Int64 DT_DataCentrali
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DT_DataCentrali", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DT_DataCentrali", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_DataCentrali", value.ToString(), HydraThread.Id); }
         }
 
         public static byte DT_BezKontroli
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DT_BezKontroli", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DT_BezKontroli", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_BezKontroli", value.ToString(), HydraThread.Id); }
         }
 
         public static Int64 DT_KKSNumer
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DT_KKSNumer", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DT_KKSNumer", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_KKSNumer", value.ToString(), HydraThread.Id); }
         }
-        /// <summary>
-        /// Same parse as the other byte fields. Only the redundant cast layout differs.
-        /// </summary>
         public static byte DT_WalutaObca
         {
-            get { return (byte)byte.Parse(Hydra.Runtime.FileController.GetField("DT_WalutaObca", HydraThread.Id)); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DT_WalutaObca", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DT_WalutaObca", value.ToString(), HydraThread.Id); }
         }
 

@@ -25,7 +25,7 @@ namespace Hydra
         /// </summary>
         public static Int16 DFE_ID
         {
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DFE_ID", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DFE_ID", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFE_ID", value.ToString(), HydraThread.Id); }
         }
         public static Int64 DFE_ParID
@@ -38,32 +38,32 @@ namespace Hydra
         /// </summary>
         public static Int16 DFE_Lp
         {
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DFE_Lp", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DFE_Lp", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFE_Lp", value.ToString(), HydraThread.Id); }
         }
         public static byte DFE_Poziom
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DFE_Poziom", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DFE_Poziom", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFE_Poziom", value.ToString(), HydraThread.Id); }
         }
         public static byte DFE_Typ
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DFE_Typ", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DFE_Typ", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFE_Typ", value.ToString(), HydraThread.Id); }
         }
         public static byte DFE_Operator
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DFE_Operator", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DFE_Operator", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFE_Operator", value.ToString(), HydraThread.Id); }
         }
         public static byte DFE_Grupa
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DFE_Grupa", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DFE_Grupa", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFE_Grupa", value.ToString(), HydraThread.Id); }
         }
         public static byte DFE_PoleTyp
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DFE_PoleTyp", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DFE_PoleTyp", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFE_PoleTyp", value.ToString(), HydraThread.Id); }
         }
         public static Int64 DFE_Pole
@@ -73,7 +73,7 @@ namespace Hydra
         }
         public static byte DFE_Znak
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DFE_Znak", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DFE_Znak", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFE_Znak", value.ToString(), HydraThread.Id); }
         }
         /// <summary>
@@ -106,7 +106,7 @@ namespace Hydra
         }
         public static byte DFE_Archiwalny
         {
-            get { return (byte)(byte.Parse(Hydra.Runtime.FileController.GetField("DFE_Archiwalny", HydraThread.Id))); }
+            get { return byte.Parse(Hydra.Runtime.FileController.GetField("DFE_Archiwalny", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFE_Archiwalny", value.ToString(), HydraThread.Id); }
         }
     }

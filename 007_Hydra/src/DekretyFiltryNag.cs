@@ -12,7 +12,7 @@ namespace Hydra
     {
         public static Int64 DFN_ID
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DFN_ID", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DFN_ID", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFN_ID", value.ToString(), HydraThread.Id); }
         }
 
@@ -22,25 +22,25 @@ namespace Hydra
         /// </summary>
         public static Int16 DFN_ObiTyp
         {
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DFN_ObiTyp", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DFN_ObiTyp", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFN_ObiTyp", value.ToString(), HydraThread.Id); }
         }
 
         public static Int64 DFN_ObiFirma
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DFN_ObiFirma", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DFN_ObiFirma", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFN_ObiFirma", value.ToString(), HydraThread.Id); }
         }
 
         public static Int64 DFN_ObiNumer
         {
-            get { return (Int64)(Int64.Parse(Hydra.Runtime.FileController.GetField("DFN_ObiNumer", HydraThread.Id))); }
+            get { return Int64.Parse(Hydra.Runtime.FileController.GetField("DFN_ObiNumer", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFN_ObiNumer", value.ToString(), HydraThread.Id); }
         }
 
         public static Int16 DFN_ObiLp
         {
-            get { return (Int16)(Int16.Parse(Hydra.Runtime.FileController.GetField("DFN_ObiLp", HydraThread.Id))); }
+            get { return Int16.Parse(Hydra.Runtime.FileController.GetField("DFN_ObiLp", HydraThread.Id)); }
             set { Hydra.Runtime.FileController.SetField("DFN_ObiLp", value.ToString(), HydraThread.Id); }
         }
 
