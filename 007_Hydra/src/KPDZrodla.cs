@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using ADODB;
-using ADODB;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 

@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Globalization;
 using Npgsql;
 using System.Windows.Forms;
-using System.Globalization;
-using System.Windows.Forms;
 
 namespace Hydra
 {

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Data.SqlClient;
 using Npgsql;
 using System.Windows.Forms;
-using System.Windows.Forms;
 
 namespace Hydra
 {

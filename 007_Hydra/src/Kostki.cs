@@ -1,6 +1,5 @@
 using System.Data;
 using ADODB;
-using ADODB;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using ADODB;
 using System.Globalization;
-using ADODB;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
