@@ -17,40 +17,40 @@ namespace Hydra
 
         public void LoadAssembly()
         {
-            string str = "";
+            string installLocation = "";
             try
             {
                 // A missing key makes GetValue return null and ToString then throws, which the
                 // catch turns into the same "not installed" error as an empty value.
-                str = Microsoft.Win32.Registry.GetValue(Microsoft.Win32.Registry.LocalMachine + @"\SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\Ksiega Raportow_is1", "InstallLocation", -1).ToString();
+                installLocation = Microsoft.Win32.Registry.GetValue(Microsoft.Win32.Registry.LocalMachine + @"\SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\Ksiega Raportow_is1", "InstallLocation", -1).ToString();
             }
             catch
             {
                 throw new ApplicationException("Księga Raportów nie jest zainstalowana.");
             }
-            if ((str == null) || (str == string.Empty))
+            if ((installLocation == null) || (installLocation == string.Empty))
             {
                 throw new ApplicationException("Księga Raportów nie jest zainstalowana.");
             }
             // Appends a trailing backslash so the file name can be concatenated directly; an
             // install path without one would otherwise produce a wrong file path.
-            if (str.Substring(str.Length - 1, 1) != @"\")
+            if (installLocation.Substring(installLocation.Length - 1, 1) != @"\")
             {
-                str = str + @"\";
+                installLocation = installLocation + @"\";
             }
             try
             {
-                this.assembly = Assembly.LoadFrom(str + "Comarch.BI.IntegrationAPI.dll");
+                this.assembly = Assembly.LoadFrom(installLocation + "Comarch.BI.IntegrationAPI.dll");
             }
             catch (Exception)
             {
-                throw new ApplicationException("Nie udało się wczytać Comarch.BI.IntegrationAPI.dll z " + str);
+                throw new ApplicationException("Nie udało się wczytać Comarch.BI.IntegrationAPI.dll z " + installLocation);
             }
             // LoadFrom throws rather than returning null on failure, so this check only repeats
             // the error message of the catch above.
             if (this.assembly == null)
             {
-                throw new ApplicationException("Nie udało się wczytać Comarch.BI.IntegrationAPI.dll z " + str);
+                throw new ApplicationException("Nie udało się wczytać Comarch.BI.IntegrationAPI.dll z " + installLocation);
             }
         }
 
@@ -73,21 +73,21 @@ namespace Hydra
         /// </summary>
         public string GetContextReports(string contexName, int sourceSystemId)
         {
-            ReportsList raports = new ReportsList();
+            ReportsList reports = new ReportsList();
             object[] parameters = new object[] { contexName, sourceSystemId };
-            object obj2 = this.IntegratorInstance.GetType().GetMethod("GetContextReports").Invoke(this.IntegratorInstance, parameters);
-            if (obj2 != null)
+            object contextReports = this.IntegratorInstance.GetType().GetMethod("GetContextReports").Invoke(this.IntegratorInstance, parameters);
+            if (contextReports != null)
             {
                 // The returned object is only required to implement IList; each item must expose
                 // an int ReportId and a string ReportName, or the casts throw.
-                foreach (object obj3 in (IList) obj2)
+                foreach (object report in (IList) contextReports)
                 {
-                    int reportId = (int) obj3.GetType().GetProperty("ReportId").GetValue(obj3, null);
-                    string reportName = (string) obj3.GetType().GetProperty("ReportName").GetValue(obj3, null);
-                    raports.addReport(reportId, reportName);
+                    int reportId = (int) report.GetType().GetProperty("ReportId").GetValue(report, null);
+                    string reportName = (string) report.GetType().GetProperty("ReportName").GetValue(report, null);
+                    reports.addReport(reportId, reportName);
                 }
             }
-            return raports.getParseString();
+            return reports.getParseString();
         }
 
         /// <summary>
