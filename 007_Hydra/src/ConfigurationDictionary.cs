@@ -145,8 +145,7 @@ namespace Hydra
         /// </summary>
         public int NumerOperatora
         {
-            // The value is fetched twice, and the first result is discarded.
-            get { var a = GetConfigValue(ConfigValueTypes.NumerOperatora); return int.Parse(GetConfigValue(ConfigValueTypes.NumerOperatora)); }
+            get { return int.Parse(GetConfigValue(ConfigValueTypes.NumerOperatora)); }
         }
 
         /// <summary>
