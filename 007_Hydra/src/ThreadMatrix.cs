@@ -175,7 +175,7 @@ namespace Hydra
         GusImp.GIDNumer = (int)KntKarty.Knt_GIDNumer;
         GusImp.NrKlucza = Runtime.ConfigurationDictionary.HASPNumerKlucza;
         ClaWindow readOnlyOK = Runtime.WindowController.GetControlByName("?ReadOnlyMode");
-        string readOnlyOKChecked = Runtime.WindowController.GetProp(readOnlyOK.Id, Properties.Checked, (int)threadId);
+        string readOnlyOKChecked = Runtime.WindowController.GetProp(readOnlyOK.Id, Properties.Checked, threadId);
         // In read-only mode the fetched data is not moved into the form.
         bool bMoveDataToForm = Convert.ToBoolean(Convert.ToInt32(readOnlyOKChecked)) ? false : true;
         string kntNip = KntKarty.Knt_NipE;
