@@ -527,13 +527,13 @@ namespace Hydra
 
         public event TakeEventDelegate OnBeforeDDEexecute
         {
-            add { this.AddSubscription(true, Events.DDEcommand, value); }
-            remove { this.RemoveSubscription(true, Events.DDEcommand, value); }
+            add { this.AddSubscription(true, Events.DDEexecute, value); }
+            remove { this.RemoveSubscription(true, Events.DDEexecute, value); }
         }
         public event TakeEventDelegate OnAfterDDEexecute
         {
-            add { this.AddSubscription(false, Events.DDEcommand, value); }
-            remove { this.RemoveSubscription(false, Events.DDEcommand, value); }
+            add { this.AddSubscription(false, Events.DDEexecute, value); }
+            remove { this.RemoveSubscription(false, Events.DDEexecute, value); }
         }
 
         public event TakeEventDelegate OnBeforeDDEpoke
