@@ -119,8 +119,8 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                // Reported as a global element, so it can appear as a document root.
-                return global::Xml.Schema.Linq.SchemaOrigin.GlobalElement;
+                // Reported as a fragment, since this is a complex type and not a document root.
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
