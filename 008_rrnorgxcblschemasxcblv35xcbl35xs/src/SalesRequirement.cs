@@ -93,13 +93,12 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd{
         }
 
         /// <summary>
-        /// Local origin marks this as the type of an element declared inside the schema rather than
-        /// a named global type.
+        /// Fragment origin marks this as a type class rather than a global element.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
         
