@@ -173,8 +173,8 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                // Reported as a global element, so this type can be the root of a document.
-                return global::Xml.Schema.Linq.SchemaOrigin.GlobalElement;
+                // Reported as a fragment type, used as content within other elements.
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
