@@ -176,10 +176,10 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
-            // This is the schema name reported for this class. It is TransportLocationList, not
-            // the C# class name.
+            // This is the schema name reported for this class. It is TransportLocationListType,
+            // the name of the complex type in the schema.
             get {
-                return XName.Get("TransportLocationList", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd");
+                return XName.Get("TransportLocationListType", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd");
             }
         }
         
@@ -189,7 +189,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.DotNetGeneratedCode;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -342,7 +342,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.DotNetGeneratedCode;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -482,7 +482,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.DotNetGeneratedCode;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -622,7 +622,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.DotNetGeneratedCode;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
