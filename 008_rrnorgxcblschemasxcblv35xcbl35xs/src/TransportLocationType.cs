@@ -219,8 +219,8 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         XName IXMetaData.SchemaName {
             get {
-                // The schema name is TransportLocation, not TransportLocationType.
-                return XName.Get("TransportLocation", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd");
+                // The schema name matches the declared complex type, TransportLocationType.
+                return XName.Get("TransportLocationType", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd");
             }
         }
         
@@ -230,7 +230,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.DotNetGeneratedCode;
+                return SchemaOrigin.Fragment;
             }
         }
         
