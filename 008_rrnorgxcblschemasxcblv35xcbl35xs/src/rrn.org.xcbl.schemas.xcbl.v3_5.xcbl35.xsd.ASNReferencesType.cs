@@ -112,7 +112,11 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			get {
 				// Reads the element text as xs:anyURI. The value depends on GetElement returning
 				// the URL child, and ParseValue converts it using the built-in anyURI datatype.
-				return base.GetElement(XName.Get("URL", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")).ParseValue < System.Uri > (XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.AnyUri).Datatype);
+				XElement x = base.GetElement(XName.Get("URL", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"));
+				if (x == null) {
+					return null;
+				}
+				return x.ParseValue < System.Uri > (XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.AnyUri).Datatype);
 			}
 			set {
 				// Writes the Uri through the anyURI datatype so the text is serialised in its
@@ -168,7 +172,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.CodeOM;
+				return SchemaOrigin.Fragment;
 			}
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -292,7 +296,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			SchemaOrigin IXMetaData.TypeOrigin {
 				get {
-					return SchemaOrigin.CodeOM;
+					return SchemaOrigin.Fragment;
 				}
 			}
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -364,7 +368,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			SchemaOrigin IXMetaData.TypeOrigin {
 				get {
-					return SchemaOrigin.CodeOM;
+					return SchemaOrigin.Fragment;
 				}
 			}
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -432,7 +436,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			SchemaOrigin IXMetaData.TypeOrigin {
 				get {
-					return SchemaOrigin.CodeOM;
+					return SchemaOrigin.Fragment;
 				}
 			}
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -500,7 +504,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			SchemaOrigin IXMetaData.TypeOrigin {
 				get {
-					return SchemaOrigin.CodeOM;
+					return SchemaOrigin.Fragment;
 				}
 			}
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -568,7 +572,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			SchemaOrigin IXMetaData.TypeOrigin {
 				get {
-					return SchemaOrigin.CodeOM;
+					return SchemaOrigin.Fragment;
 				}
 			}
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -636,7 +640,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			SchemaOrigin IXMetaData.TypeOrigin {
 				get {
-					return SchemaOrigin.CodeOM;
+					return SchemaOrigin.Fragment;
 				}
 			}
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -707,7 +711,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			SchemaOrigin IXMetaData.TypeOrigin {
 				get {
-					return SchemaOrigin.CodeOM;
+					return SchemaOrigin.Fragment;
 				}
 			}
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
