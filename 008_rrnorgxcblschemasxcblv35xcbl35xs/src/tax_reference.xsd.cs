@@ -150,8 +150,8 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ReasonTaxExemptCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), typeof(string));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ReasonTaxExemptCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), typeof(string));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TaxTypeCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), typeof(string));
-            // Unlike the other Coded Other entries, this one is typed void here.
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TaxTypeCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), typeof(void));
+            // Like the other Coded Other entries, this one is typed string here.
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TaxTypeCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), typeof(string));
             // TaxPercent and the four amount entries are read as decimal.
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TaxPercent", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), typeof(decimal));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("TaxPaymentMethodCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), typeof(string));
