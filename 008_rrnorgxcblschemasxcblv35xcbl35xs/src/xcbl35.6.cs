@@ -25,6 +25,19 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             // TypeInitializationException on every later use of ScheduleLineType.
             localElementDictionary = new System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
             BuildElementDictionary();
+            // The sequence lists the children in schema order, matching BuildElementDictionary.
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ScheduleLineID", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ShipmentStatusEventCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ShipmentStatusEventCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ShipmentStatusReasons", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Quantity", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("RequestedDeliveryDate", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ListOfOtherDeliveryDate", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ScheduleLineNote", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Transport", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("TransportReference", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ListOfShipToSubInformation", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"))});
         }
         
         /// <summary>Initializes a new instance of the ScheduleLineType class.</summary>
@@ -232,7 +245,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Compiled;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -275,10 +288,13 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ListOfShipToSubInformation", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), typeof(global::rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ListOfShipToSubInformation));
         }
         
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
+        
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            // Returns the library default instead of a sequence, unlike the nested types below, so
-            // this type declares no child order of its own.
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            // Returns the sequence built in the static constructor, like the nested types below, so
+            // this type declares the schema order of its children.
+            return contentModel;
         }
 
         /// <summary>
@@ -346,7 +362,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.Compiled;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -433,7 +449,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.Compiled;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -582,7 +598,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Compiled;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

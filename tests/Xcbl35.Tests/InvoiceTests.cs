@@ -103,6 +103,12 @@ namespace Xcbl35.Tests
 
             Assert.Equal(new[] { "InvoiceNumber", "InvoiceIssueDate", "InvoiceParty", "InvoiceHeaderNote" },
                 header.Untyped.Elements().Select(e => e.Name.LocalName));
+
+            var line = new ScheduleLineType();
+            line.ScheduleLineNote = "note";
+            line.Quantity = new Quantity();
+            line.ScheduleLineID = 1;
+            Assert.Equal(new[] { "ScheduleLineID", "Quantity", "ScheduleLineNote" }, line.Untyped.Elements().Select(e => e.Name.LocalName));
         }
 
         [Fact]
