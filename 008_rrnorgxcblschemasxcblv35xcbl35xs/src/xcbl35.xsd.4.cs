@@ -472,7 +472,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 								"NoCharge",
 								"Plus-Amount",
 								"Plus-Percentage",
-								"PlusOrMinusOrAmount",
+								"PlusOrMinus-Amount",
 								"PlusOrMinus-Percentage",
 								"Promotion",
 								"Service",

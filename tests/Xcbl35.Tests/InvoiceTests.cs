@@ -86,6 +86,7 @@ namespace Xcbl35.Tests
             Assert.Empty(header.Untyped.Elements().Concat(medium.Untyped.Elements()).Concat(money.Untyped.Elements()).Concat(rate.Untyped.Elements()));
 
             medium.InvoiceMediumCoded = " Electronically ";
+            new AllowOrChargeType().IndicatorCoded = "PlusOrMinus-Amount";
             header.InvoiceIssueDate = "20261213T08:00:00";
             money.MonetaryAmount = 1.123456m;
             rate.RateOfExchange = 1234567890.123456789m;
