@@ -74,7 +74,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

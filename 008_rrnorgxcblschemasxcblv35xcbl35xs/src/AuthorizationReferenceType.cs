@@ -122,9 +122,8 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                // Local origin marks this as an anonymous type nested in its parent element rather
-                // than a global schema type.
-                return SchemaOrigin.Local;
+                // Fragment origin marks this as a type class rather than a global element.
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -246,7 +245,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
                 get
                 {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -361,7 +360,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
                 get
                 {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

@@ -3,7 +3,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
     
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq.CodeGenerator.XsdObjectModel.XsdEntityGenerator", "4.0.0.0")]
-    [global::Xml.Schema.Linq.SchemaOriginAttribute(Name="CargoClassification", Namespace="rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd", TypeOrigin=global::Xml.Schema.Linq.SchemaOrigin.ElementType)]
+    [global::Xml.Schema.Linq.SchemaOriginAttribute(Name="CargoClassification", Namespace="rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd", TypeOrigin=global::Xml.Schema.Linq.SchemaOrigin.Fragment)]
     [global::System.ComponentModel.DescriptionAttribute("The cargo classification for a vessel, conveyance, or container within a given tran" +
         "sportation phase.")]
     public partial class CargoClassificationType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
@@ -108,14 +108,10 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             }
         }
         
-        /// <summary>
-        /// Although the class attribute says ElementType, this metadata reports LocalElement. Both
-        /// come from the code generator and are left as produced.
-        /// </summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -151,7 +147,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq.CodeGenerator.XsdObjectModel.XsdEntityGenerator", "4.0.0.0")]
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-        [global::Xml.Schema.Linq.SchemaOriginAttribute(Name="", Namespace="", TypeOrigin=global::Xml.Schema.Linq.SchemaOrigin.LocalElement)]
+        [global::Xml.Schema.Linq.SchemaOriginAttribute(Name="", Namespace="", TypeOrigin=global::Xml.Schema.Linq.SchemaOrigin.Fragment)]
         public partial class NatureOfGoodsLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -208,7 +204,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

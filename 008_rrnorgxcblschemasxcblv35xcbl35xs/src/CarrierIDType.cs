@@ -59,9 +59,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin
 		{
-			// The origin is cast from the raw value 3, so it depends on the numbering of the
-			// SchemaOrigin enum in the runtime.
-			get { return (SchemaOrigin)3; }
+			get { return SchemaOrigin.Fragment; }
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

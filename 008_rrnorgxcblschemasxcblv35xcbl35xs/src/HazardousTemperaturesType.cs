@@ -50,7 +50,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 			SchemaOrigin IXMetaData.TypeOrigin {
 				get {
-					return SchemaOrigin.XObjectModel;
+					return SchemaOrigin.Fragment;
 				}
 			}
 	
@@ -131,7 +131,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 			SchemaOrigin IXMetaData.TypeOrigin {
 				get {
-					return SchemaOrigin.XObjectModel;
+					return SchemaOrigin.Fragment;
 				}
 			}
 	
@@ -208,7 +208,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 			SchemaOrigin IXMetaData.TypeOrigin {
 				get {
-					return SchemaOrigin.XObjectModel;
+					return SchemaOrigin.Fragment;
 				}
 			}
 	
@@ -290,7 +290,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 			SchemaOrigin IXMetaData.TypeOrigin {
 				get {
-					return SchemaOrigin.XObjectModel;
+					return SchemaOrigin.Fragment;
 				}
 			}
 	
@@ -435,7 +435,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.XObjectModel;
+				return SchemaOrigin.Fragment;
 			}
 		}
 	

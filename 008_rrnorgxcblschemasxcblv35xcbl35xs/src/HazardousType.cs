@@ -218,7 +218,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -303,7 +303,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.XSD;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -392,7 +392,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.XSD;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

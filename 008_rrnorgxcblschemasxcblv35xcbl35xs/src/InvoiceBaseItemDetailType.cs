@@ -61,7 +61,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		XName IXMetaData.SchemaName { get { return XName.Get("InvoiceBaseItemDetail", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"); } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.XSD; } }
+		SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
 		/// <summary>
@@ -123,7 +123,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			XName IXMetaData.SchemaName { get { return XName.Get("LineItemReferences", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"); } }
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.XSD; } }
+			SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
 			/// <summary>

@@ -171,7 +171,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -289,7 +289,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
                 get
                 {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -380,7 +380,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
                 get
                 {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -474,7 +474,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
                 get
                 {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

@@ -108,7 +108,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.GlobalElement;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

@@ -89,7 +89,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.Xsd;
+                return SchemaOrigin.Fragment;
             }
         }
         

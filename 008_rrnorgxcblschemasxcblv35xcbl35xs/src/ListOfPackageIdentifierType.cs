@@ -124,7 +124,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.Anonymous;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -278,7 +278,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.Anonymous;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -455,7 +455,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.Anonymous;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -101,7 +101,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         

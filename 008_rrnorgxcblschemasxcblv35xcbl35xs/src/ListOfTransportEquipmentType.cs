@@ -115,7 +115,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 		{
 			get 
 			{
-				return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		

@@ -132,7 +132,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.AnonymousType;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -119,7 +119,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
         

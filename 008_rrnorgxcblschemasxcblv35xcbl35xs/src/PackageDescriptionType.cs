@@ -126,7 +126,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.Anonymous;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -288,7 +288,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.Anonymous;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -248,7 +248,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.Xsd;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -373,7 +373,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
                 get
                 {
-                    return SchemaOrigin.Xsd;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -466,7 +466,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
                 get
                 {
-                    return SchemaOrigin.Xsd;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

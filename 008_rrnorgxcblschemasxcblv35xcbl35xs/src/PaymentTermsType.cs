@@ -156,7 +156,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.AnonymousTypeInElement;
+                return SchemaOrigin.Fragment;
             }
         }
 

@@ -683,7 +683,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.LocalElement;
+                    return SchemaOrigin.Fragment;
                 }
             }
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -819,7 +819,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalElement;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -847,8 +847,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         #region Private utils
 
         /// <summary>
-        /// This maps DocumentAttached to the nested local type rather than to a global type, which
-        /// fits the LocalElement origin reported below.
+        /// This maps DocumentAttached to the nested local type rather than to a global type.
         /// </summary>
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("DocumentAttached", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), typeof(DocumentAttachedLocalType));

@@ -174,7 +174,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -300,7 +300,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
                 get
                 {
-                    return SchemaOrigin.Type;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -404,7 +404,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
                 get
                 {
-                    return SchemaOrigin.Type;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -505,7 +505,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
                 get
                 {
-                    return SchemaOrigin.Type;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

@@ -97,9 +97,8 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Marks the type as both a named element and a fragment, so it can be loaded or
-                // cast on its own as well as inside a larger document.
-                return (SchemaOrigin.Element | SchemaOrigin.Fragment);
+                // Marks the type as a fragment, used as content within other elements.
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -211,7 +210,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return (SchemaOrigin.Element | SchemaOrigin.Fragment);
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -379,7 +378,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return (SchemaOrigin.Element | SchemaOrigin.Fragment);
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -490,7 +489,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return (SchemaOrigin.Element | SchemaOrigin.Fragment);
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -576,7 +575,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return (SchemaOrigin.Element | SchemaOrigin.Fragment);
+                    return SchemaOrigin.Fragment;
                 }
             }
             

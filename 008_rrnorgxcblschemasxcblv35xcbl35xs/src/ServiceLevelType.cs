@@ -195,7 +195,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 			get 
 			{
 				// Marks this as a locally declared element rather than a global type.
-				return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		

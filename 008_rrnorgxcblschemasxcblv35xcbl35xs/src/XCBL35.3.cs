@@ -384,7 +384,7 @@ Target NameSpace: rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.CurrentSchema;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -478,7 +478,7 @@ Target NameSpace: rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.CurrentSchema;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -593,7 +593,7 @@ Target NameSpace: rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.CurrentSchema;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -707,7 +707,7 @@ Target NameSpace: rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.CurrentSchema;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -7,7 +7,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
     
     /// <summary>
     /// Represents a &lt;element&gt; schema fragment.
-    /// Corresponding type is StandardCategoryIDType, schema type origin is SchemaType.
+    /// Corresponding type is StandardCategoryIDType, schema type origin is Fragment.
     /// Type origin is SchemaLocation: rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd (Line#: 85).
     /// </summary>
     public class StandardCategoryIDType : XTypedElement, IXMetaData
@@ -118,7 +118,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.SchemaType;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -155,7 +155,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
     
     /// <summary>
     /// Represents a &lt;element&gt; schema fragment.
-    /// Corresponding type is CatalogReferenceType, schema type origin is SchemaType.
+    /// Corresponding type is CatalogReferenceType, schema type origin is Fragment.
     /// Type origin is SchemaLocation: rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd (Line#: 109).
     /// </summary>
     public class CatalogReferenceType : XTypedElement, IXMetaData
@@ -262,7 +262,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.SchemaType;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -296,7 +296,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
     
     /// <summary>
     /// Represents a &lt;element&gt; schema fragment.
-    /// Corresponding type is ListOfContractItemType, schema type origin is SchemaType.
+    /// Corresponding type is ListOfContractItemType, schema type origin is Fragment.
     /// Type origin is SchemaLocation: rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd (Line#: 160).
     /// </summary>
     public class ListOfContractItemType : XTypedElement, IXMetaData
@@ -396,7 +396,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.SchemaType;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -429,7 +429,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
     
     /// <summary>
     /// Represents a &lt;element&gt; schema fragment.
-    /// Corresponding type is ContractItemType, schema type origin is SchemaType.
+    /// Corresponding type is ContractItemType, schema type origin is Fragment.
     /// Type origin is SchemaLocation: rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd (Line#: 169).
     /// </summary>
     public class ContractItemType : XTypedElement, IXMetaData
@@ -519,7 +519,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.SchemaType;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -551,7 +551,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
     
     /// <summary>
     /// Represents a &lt;element&gt; schema fragment.
-    /// Corresponding type is ConditionsOfSaleType, schema type origin is SchemaType.
+    /// Corresponding type is ConditionsOfSaleType, schema type origin is Fragment.
     /// Type origin is SchemaLocation: rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd (Line#: 195).
     /// </summary>
     public class ConditionsOfSaleType : XTypedElement, IXMetaData
@@ -705,7 +705,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return SchemaOrigin.SchemaType;
+                return SchemaOrigin.Fragment;
             }
         }
         

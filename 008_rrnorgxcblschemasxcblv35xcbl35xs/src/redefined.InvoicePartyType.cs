@@ -269,12 +269,11 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         }
         
         /// <summary>
-        /// Marks this as a global type from a redefined schema. Every nested local type below
-        /// reports the same origin.
+        /// Marks this as a fragment type. Every nested local type below reports the same origin.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
-            get { return SchemaOrigin.RedefineSchemaGlobalType; }
+            get { return SchemaOrigin.Fragment; }
         }
         
         /// <summary>
@@ -384,7 +383,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -459,7 +458,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -528,7 +527,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -598,7 +597,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -667,7 +666,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -736,7 +735,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -805,7 +804,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -874,7 +873,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -943,7 +942,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1012,7 +1011,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1081,7 +1080,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1150,7 +1149,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1219,7 +1218,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
-                get { return SchemaOrigin.RedefineSchemaGlobalType; }
+                get { return SchemaOrigin.Fragment; }
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -84,9 +84,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                // The type is reported as the root of a global element. This is how the type
-                // manager maps the DateCoded name to this class.
-                return SchemaOrigin.RootGlobalElement;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -184,7 +182,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.RootGlobalElement;
+                return SchemaOrigin.Fragment;
             }
         }
         

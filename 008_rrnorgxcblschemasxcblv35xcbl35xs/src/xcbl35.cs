@@ -90,7 +90,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Global;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -205,7 +205,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Global;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -309,7 +309,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Global;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

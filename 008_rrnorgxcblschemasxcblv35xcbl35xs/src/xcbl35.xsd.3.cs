@@ -182,7 +182,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         {
             get
             {
-                return SchemaOrigin.XmlTypeAttribute;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -362,7 +362,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         {
             get
             {
-                return SchemaOrigin.XmlTypeAttribute;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -468,7 +468,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         {
             get
             {
-                return SchemaOrigin.XmlTypeAttribute;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -135,13 +135,12 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         }
         
         /// <summary>
-        /// Reference origin ties this type to a referenced schema element rather than an anonymous
-        /// local type.
+        /// Fragment origin marks this as a type class rather than a global element.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Reference;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
