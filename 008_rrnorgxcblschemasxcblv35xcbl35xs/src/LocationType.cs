@@ -12,6 +12,9 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
         
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
+        
         /// <summary>
         /// Wraps an existing XElement as a typed LocationType through the shared type manager, so
         /// the typed view and the XML tree refer to the same element.
@@ -28,6 +31,13 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         static LocationType() {
             localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
             BuildElementDictionary();
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LocationQualifierCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LocationQualifierCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LocationIdentifier", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ExternalAddressID", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NameAddress", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                        new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("GPSCooridinates", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"))});
         }
         
         /// <summary>
@@ -198,11 +208,11 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         }
         
         /// <summary>
-        /// Returns the default content model, so no child order is imposed by this type, unlike
-        /// LocationIdentifierType, which defines a sequence.
+        /// Returns the sequence built in the static constructor, so children are written in schema
+        /// order, like LocationIdentifierType.
         /// </summary>
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

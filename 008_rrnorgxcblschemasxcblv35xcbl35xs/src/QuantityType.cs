@@ -21,6 +21,9 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, System.Type> localElementDictionary;
         
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel;
+        
         /// <summary>
         /// Wraps an existing XElement through the shared type manager, so edits made through the
         /// wrapper change that element's tree.
@@ -41,6 +44,10 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             // Dictionary.Add throws on a duplicate key, so each element name may appear only once
             // in BuildElementDictionary.
             BuildElementDictionary();
+            contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
+                    new NamedContentModelEntity(XName.Get("QuantityValue", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                    new NamedContentModelEntity(XName.Get("QuantityRange", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                    new NamedContentModelEntity(XName.Get("UnitOfMeasurement", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"))});
         }
         
         /// <summary>
@@ -158,12 +165,12 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         }
         
         /// <summary>
-        /// Default model places no ordering rule on the three children, unlike the fixed
+        /// The sequence puts the three children in schema order, like the fixed
         /// Minimum-then-Maximum sequence in QuantityRangeType.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

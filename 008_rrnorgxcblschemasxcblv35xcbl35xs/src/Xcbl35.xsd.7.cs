@@ -373,6 +373,8 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
     public class PaymentRecordType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
 
         public static explicit operator PaymentRecordType(global::System.Xml.Linq.XElement xe) {
             return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<PaymentRecordType>(xe, LinqToXsdTypeManager.Instance);
@@ -386,6 +388,10 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         static PaymentRecordType() {
             localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
             BuildElementDictionary();
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
+                    new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("PaymentRef", @"rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                    new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CardInfo", @"rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+                    new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("FITransfer", @"rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"))});
         }
         
         public PaymentRecordType() {}
@@ -464,10 +470,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            // Returning the default content model means no child order is enforced for a payment
-            // record, so PaymentRef, CardInfo and FITransfer are placed as set rather than in a
-            // fixed sequence. This is why the type has no contentModel field.
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
         
         /// <summary>

@@ -9,6 +9,12 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
 
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("MeasurementValue", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("MeasurementRange", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+            new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("UnitOfMeasurement", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"))});
+
         /// <summary>
         /// Wraps an existing XElement as this typed class through the shared type manager.
         /// </summary>
@@ -107,11 +113,11 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         }
 
         /// <summary>
-        /// Returns the default content model, unlike the range and seal types, so no fixed child
-        /// sequence is declared for MeasurementValue, MeasurementRange and UnitOfMeasurement.
+        /// Returns the sequence model, like the range and seal types, so MeasurementValue,
+        /// MeasurementRange and UnitOfMeasurement are written in schema order.
         /// </summary>
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            return MeasurementType.contentModel;
         }
     }
 

@@ -39,9 +39,25 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 		[Browsable(false)]		
 		private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
 		
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private static ContentModelEntity contentModel;
+		
 		static AllowOrChargeType()
 		{
 			AllowOrChargeType.BuildElementDictionary();
+			AllowOrChargeType.contentModel = new SequenceContentModelEntity(new ContentModelEntity [] {
+							new NamedContentModelEntity(XName.Get("IndicatorCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+							new NamedContentModelEntity(XName.Get("IndicatorCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+							new NamedContentModelEntity(XName.Get("BasisCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+							new NamedContentModelEntity(XName.Get("BasisCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+							new NamedContentModelEntity(XName.Get("MethodOfHandlingCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+							new NamedContentModelEntity(XName.Get("MethodOfHandlingCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+							new NamedContentModelEntity(XName.Get("AllowanceOrChargeDescription", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+							new NamedContentModelEntity(XName.Get("ValidityDates", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+							new NamedContentModelEntity(XName.Get("BasisQuantityRange", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+							new NamedContentModelEntity(XName.Get("BasisMonetaryRange", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+							new NamedContentModelEntity(XName.Get("TypeOfAllowanceOrCharge", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
+							new NamedContentModelEntity(XName.Get("Tax", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"))});
 		}
 		
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("XsdToLinq", "4.7.00.255")]
@@ -313,7 +329,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		ContentModelEntity IXMetaData.GetContentModel()
 		{
-			return ContentModelEntity.Default;
+			return AllowOrChargeType.contentModel;
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
