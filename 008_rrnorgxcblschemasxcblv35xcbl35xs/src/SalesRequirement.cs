@@ -1,213 +1,207 @@
-using System;
-using System.Xml.Linq;
-using System.Xml.Schema;
-using Xml.Schema.Linq;
-
-namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd{
+namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
+{
+    using System.Xml.Linq;
+    using System.IO;
+    using System.Xml;
+    using System.Diagnostics;
+    using System;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
     using System.Collections.Generic;
+    using Xml.Schema.Linq;
+    using rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35;
     
     
     /// <summary>
-    ///requirements placed on a supplier by equipment, customer, sales, service or other departments not involved in the preparation of the purchase order
-    ///transaction definition relationships: use Sales Requirement to define requirement placed on supply by equipment, custome
-    ///structure comments: 100, sales infortation; 130, description line
-    ///last modification: (CR90455-CR93053)add new enumerations values to Sales Requirements Code Types
+    ///<para>Name: SalesRequirement</para>
+    ///<para>Namespace URI: rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd</para>
     ///</summary>
-    public class SalesRequirementType : XTypedElement, IXMetaData {
+    public class SalesRequirement : XTypedElement, IXMetaData
+    {
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private SalesRequirementType ContentField;
         
         /// <summary>
-        /// Maps each child element name to its CLR type; filled once by the static constructor and
-        /// shared by every instance, so it must not be added to again or a duplicate key would
-        /// throw.
+        /// Reuses the given element without copying it, so edits are visible in its original tree.
         /// </summary>
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<XName, System.Type>();
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static ContentModelEntity contentModel;
-
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0", Justification = "Auto-generated code")]
-        public static explicit operator SalesRequirementType(XElement xe) {
-            return XTypedServices.ToXTypedElement<SalesRequirementType>(xe, LinqToXsdTypeManager.Instance);
-        }
-        
-        
-        /// <summary>
-        /// The dictionary is built before the content model so both are ready before any instance
-        /// or cast can reach the metadata.
-        /// </summary>
-        static SalesRequirementType() {
-            BuildElementDictionary();
-            // The sequence order is the schema order: SalesRequirementCoded comes before
-            // SalesRequirementCodedOther, and elements are placed in this order when written.
-            contentModel = new SequenceContentModelEntity(
-                new ContentModelEntity[] {
-                        new NamedContentModelEntity(XName.Get("SalesRequirementCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")),
-                        new NamedContentModelEntity(XName.Get("SalesRequirementCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"))});
-        }
-
-
-        public SalesRequirementType() : 
-                base() {
-        }
-
-        public string SalesRequirementCoded {
-            get {
-                // Read as an NMTOKEN, so surrounding whitespace is collapsed and the value is not
-                // checked against the code list on read.
-                return XTypedServices.ParseValue<string>(base.GetElement(XName.Get("SalesRequirementCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
-            }
-            // Writing validates against SalesRequirementCode, so a value outside the enumeration,
-            // such as "ShipLater", is rejected instead of being written.
-            set {
-                base.SetElementWithValidation(XName.Get("SalesRequirementCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, "SalesRequirementCoded", SalesRequirementCode.TypeDefinition);
-            }
-        }
-        
-        public string SalesRequirementCodedOther {
-            get {
-                return XTypedServices.ParseValue<string>(base.GetElement(XName.Get("SalesRequirementCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
-            }
-            // Free text, written without an enumeration check; it carries the requirement when the
-            // coded value is "Other".
-            set {
-                base.SetElement(XName.Get("SalesRequirementCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
-            }
-        }
-
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        Dictionary<XName, System.Type> IXMetaData.LocalElementsDictionary {
-            get {
-                return localElementDictionary;
-            }
+        public static explicit operator SalesRequirement(XElement xe)
+        {
+            return XTypedServices.ToXTypedElement<SalesRequirement, SalesRequirementType>(xe, LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
-        /// The element name this type binds to is SalesRequirement, not the class name.
+        /// Empty requirement. Both coded fields are unset until assigned.
         /// </summary>
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        XName IXMetaData.SchemaName {
-            get {
+        public SalesRequirement() : 
+                this(new SalesRequirementType())
+        {
+        }
+        
+        public SalesRequirement(SalesRequirementType content)
+        {
+            SetInnerType(content);
+        }
+
+        /// <summary>
+        /// Keeps wrapper and content on one XElement. Otherwise the saved XML could miss accessor
+        /// edits.
+        /// </summary>
+        public override XElement Untyped
+        {
+            get
+            {
+                return base.Untyped;
+            }
+            set
+            {
+                base.Untyped = value;
+                // Set after the base, so the content always follows the wrapper's current element.
+                this.ContentField.Untyped = value;
+            }
+        }
+        
+        public SalesRequirementType Content
+        {
+            get
+            {
+                return this.ContentField;
+            }
+        }
+        
+        #region Content accessors
+        /// <summary>
+        /// The Coded and CodedOther values are read and written separately. Nothing here enforces a
+        /// relation between them.
+        /// </summary>
+        public string SalesRequirementCoded
+        {
+            get
+            {
+                return this.ContentField.SalesRequirementCoded;
+            }
+            set
+            {
+                this.ContentField.SalesRequirementCoded = value;
+            }
+        }
+        
+        public string SalesRequirementCodedOther
+        {
+            get
+            {
+                return this.ContentField.SalesRequirementCodedOther;
+            }
+            set
+            {
+                this.ContentField.SalesRequirementCodedOther = value;
+            }
+        }
+        #endregion
+
+        #region IXMetaData Members
+
+        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>
+            Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+        {
+            get
+            {
+                // The child-name map comes from the content type, which defines this element's
+                // children.
+                return ((Xml.Schema.Linq.IXMetaData)this.Content).LocalElementsDictionary;
+            }
+        }
+
+        Xml.Schema.Linq.XTypedElement Xml.Schema.Linq.IXMetaData.Content
+        {
+            get
+            {
+                return Content;
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName
+        {
+            get
+            {
+                // Applied to the content element by SetName. It must match the schema's
+                // SalesRequirement element.
                 return XName.Get("SalesRequirement", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd");
             }
         }
 
-        /// <summary>
-        /// Fragment origin marks this as a type class rather than a global element.
-        /// </summary>
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin {
-            get {
-                return SchemaOrigin.Fragment;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin
+        {
+            get
+            {
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
-        
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
 
-        /// <summary>
-        /// Returns a separate copy, so changes to the clone leave this element's tree untouched.
-        /// </summary>
-        public override XTypedElement Clone() {
-            return XTypedServices.CloneXTypedElement(this);
-        }
-
-        /// <summary>
-        /// Every child in the content model needs an entry here; both are plain strings even though
-        /// one is limited to a code list.
-        /// </summary>
-        private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("SalesRequirementCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), typeof(string));
-            localElementDictionary.Add(XName.Get("SalesRequirementCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), typeof(string));
-        }
-
-   
-        /// <summary>
-        /// The same static model is returned for every instance.
-        /// </summary>
-        ContentModelEntity IXMetaData.GetContentModel() {
-            return contentModel;
-        }
-    }
-
-	/// <summary>
-	///requirements placed on a supplier by equipment, customer, sales, service or other departments not involved in the preparation of the purchase order
-	///transaction definition relationships: use Sales Requirement to define requirement placed on supply by equipment, custome
-	///structure comments: 100, sales infortation; 130, description line
-	///last modification: (CR90455-CR93053)add new enumerations values to Sales Requirements Code Types
-	///</summary>
-	public sealed class SalesRequirementCode
-    {
-        /// <summary>
-        /// Private constructor: the class only holds the static validator and is never
-        /// instantiated.
-        /// </summary>
-        SalesRequirementCode()
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager
         {
+            get
+            {
+                return LinqToXsdTypeManager.Instance;
+            }
+        }
+        #endregion
+
+        #region Shortcuts
+        public void Save(string xmlFile)
+        {
+            // Writes the element shared by wrapper and content, so the output reflects every edit.
+            XTypedServices.Save(xmlFile, this.Untyped);
         }
 
-        /// <summary>
-        /// Definition for SalesRequirementCode 
-        /// </summary>
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken), new RestrictionFacets(
-            RestrictionFlags.Enumeration,
-            new object[] {
-                        @"Other",
-                        @"AddQuantityToMakeMinimumWeightRequirement",
-                        @"BackOrderIfItemsAreOutOfStockOrNotYetPublished",
-                        @"BackOrderIfOutOfStock",
-                        @"BackOrderOnlyIfNewItem",
-                        @"BidGuarantee",
-                        @"CombinedSmallDisadvantagedBusinessAndLaborSurplusAreaSet-Aside",
-                        @"Consignment",
-                        @"DoNotPreship",
-                        @"EqualProductAllowed",
-                        @"ExcludeImportQuotaInFirstCost",
-                        @"FactoryShip",
-                        @"GuaranteedSale",
-                        @"IncludeImportQuotaInFirstCost",
-                        @"LaborSurplusAreaSet-Aside",
-                        @"LargePurchaseSet-AsideForSmallBusiness",
-                        @"MayPreship",
-                        @"Multi-yearAward",
-                        @"NoBackOrder",
-                        @"NoSubstitutes",
-                        @"NotifyPriorToShipmentIfQuantitySpecifiedIsNotAvailable",
-                        @"OnQualifiedBiddersList",
-                        @"OnQualifiedManufacturersList",
-                        @"OtherUnlistedSalesCondition",
-                        @"PartialLaborSurplusAreaSetAside",
-                        @"RestrictedToApprovedSources",
-                        @"RestrictedToEducationalInstitutions",
-                        @"RestrictedToHistoricallyBlackCollegeOrUniversityOrMinorityInstitution",
-                        @"RestrictedToIndustrialPreparednessProgramParticipants",
-                        @"RestrictedToQualifiedProductsListProducts",
-                        @"RestrictedToUSAndCanadianSources",
-                        @"RestrictedToYoungInvestigatorProgram",
-                        @"Section8aSet-Aside",
-                        @"Set-asideForAmericanIndian-ownedBusiness",
-                        @"ShipAsSoonAsPossible",
-                        @"ShipComplete",
-                        @"ShipFullTruckOnly",
-                        @"ShipIn-Place",
-                        @"ShipPartial-BalanceBackOrder",
-                        @"ShipPartialBalanceCancel",
-                        @"ShipPartialBalanceSubstitute",
-                        @"ShipPartialCarloadLotsOnly",
-                        @"ShipPartialItemQtyProportionalToTotalOrder",
-                        @"ShipPartialTruckloadLotsOnly",
-                        @"ShipPerRelease",
-                        @"ShipPerReleaseorBuyerAuthorization",
-                        @"ShipPerSchedule",
-                        @"SmallBusinessWithSmallDisadvantagedBusinessConsiderationSet-Aside",
-                        @"SmallDisadvantagedBusinessSet-Aside",
-                        @"SmallPurchaseSetAsideForSmallBusinesses",
-                        @"SmallRemainingBalanceCancellationAllowed",
-                        @"SmallRemainingBalanceCancellationNotAllowed",
-                        @"SubstituteItemAllowed",
-                        @"UnrestrictedProcurement",
-                        @"WarehouseShip",
-                        @"Warranty"}, 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Collapse));
+        public void Save(TextWriter tw)
+        {
+            XTypedServices.Save(tw, this.Untyped);
+        }
+
+        public void Save(XmlWriter xmlWriter)
+        {
+            XTypedServices.Save(xmlWriter, this.Untyped);
+        }
+
+
+        public static SalesRequirement Load(string xmlFile)
+        {
+            return XTypedServices.Load<SalesRequirement, SalesRequirementType>(xmlFile, LinqToXsdTypeManager.Instance);
+        }
+
+        public static SalesRequirement Load(TextReader xmlFile)
+        {
+            return XTypedServices.Load<SalesRequirement, SalesRequirementType>(xmlFile, LinqToXsdTypeManager.Instance);
+        }
+
+        public static SalesRequirement Parse(string xml)
+        {
+            return XTypedServices.Parse<SalesRequirement, SalesRequirementType>(xml, LinqToXsdTypeManager.Instance);
+        }
+        #endregion
+        public override XTypedElement Clone()
+        {
+            // Independent deep copy. Changing the clone leaves this requirement untouched.
+            return new SalesRequirement((SalesRequirementType)Content.Clone());
+        }
+
+        private void SetInnerType(SalesRequirementType ContentField)
+        {
+            // Already-rooted content is copied so that it stays in its parent list. Unrooted
+            // content is used as given.
+            this.ContentField = (SalesRequirementType)XTypedServices.GetCloneIfRooted(ContentField);
+            // Renames the content element just stored. Reversing these two lines would rename the
+            // argument rather than the stored copy.
+            XTypedServices.SetName(this, this.ContentField);
+        }
+
+        ContentModelEntity IXMetaData.GetContentModel()
+        {
+            return ContentModelEntity.Default;
+        }
     }
 }
