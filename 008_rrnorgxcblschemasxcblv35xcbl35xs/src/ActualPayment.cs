@@ -79,7 +79,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
                 // The value is stored in the content object, which places it as a child element of
                 // this payment.
-                this.ContentField.PaymentAmount = ((rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PaymentAmount)(value));
+                this.ContentField.PaymentAmount = value;
             }
         }
         
@@ -93,7 +93,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             set
             {
                 // The date is kept as the raw element text, so no date format is checked here.
-                this.ContentField.PaymentDate = ((string)(value));
+                this.ContentField.PaymentDate = value;
             }
         }
         
@@ -106,7 +106,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             }
             set
             {
-                this.ContentField.PaymentMean = ((rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PaymentMean)(value));
+                this.ContentField.PaymentMean = value;
             }
         }
         
@@ -119,7 +119,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             }
             set
             {
-                this.ContentField.PaymentRecord = ((rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.PaymentRecord)(value));
+                this.ContentField.PaymentRecord = value;
             }
         }
         
@@ -137,7 +137,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             }
             set
             {
-                this.ContentField.OtherPaymentInfo = ((System.Collections.Generic.IList<string>)(value));
+                this.ContentField.OtherPaymentInfo = value;
             }
         }
 

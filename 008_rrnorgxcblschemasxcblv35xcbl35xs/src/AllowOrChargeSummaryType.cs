@@ -53,7 +53,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
 				// Created lazily on first read, so reading TaxSummary on an element with no
 				// children yields an empty live list bound to this element rather than null.
-				if ((object) this.TaxSummaryField == null)
+				if (this.TaxSummaryField == null)
 				{
 					this.TaxSummaryField = new XTypedList<ListOfTaxSummaryType.TaxSummaryLocalType>(
 						this, LinqToXsdTypeManager.Instance, XName.Get("TaxSummary", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"));
@@ -72,7 +72,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 				// With no wrapper yet, Initialize builds one from the supplied items; once a
 				// wrapper exists, SetList replaces its contents so references already handed out
 				// stay attached to the same list.
-				if ((object) this.TaxSummaryField == null)
+				if (this.TaxSummaryField == null)
 				{
 					this.TaxSummaryField = XTypedList<ListOfTaxSummaryType.TaxSummaryLocalType>.Initialize(
 						this, LinqToXsdTypeManager.Instance, value, XName.Get("TaxSummary", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"));
@@ -286,7 +286,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         {
             get
             {
-				if ((object) this.TotalAllowOrChargeField == null)
+				if (this.TotalAllowOrChargeField == null)
 				{
 					this.TotalAllowOrChargeField = new XTypedList<TotalAllowOrCharge>(
 						this, LinqToXsdTypeManager.Instance, XName.Get("TotalAllowOrCharge", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"));
@@ -302,7 +302,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             		this.TotalAllowOrChargeField = null;
             		return;
             	}
-				if ((object) this.TotalAllowOrChargeField == null)
+				if (this.TotalAllowOrChargeField == null)
 				{
 					this.TotalAllowOrChargeField = XTypedList<TotalAllowOrCharge>.Initialize(
 						this, LinqToXsdTypeManager.Instance, value, XName.Get("TotalAllowOrCharge", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"));

@@ -107,7 +107,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             set
             {
                 // Kept as raw text; nothing here checks whether it is required.
-                this.ContentField.PaymentRecordOther = ((string)(value));
+                this.ContentField.PaymentRecordOther = value;
             }
         }
 

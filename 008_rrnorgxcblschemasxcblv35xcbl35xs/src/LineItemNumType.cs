@@ -63,10 +63,10 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 		public int BuyerLineItemNum
 		{
 			get { 
-				return XTypedServices.ParseValue<int>(GetElement(XName.Get("BuyerLineItemNum", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype));
+				return XTypedServices.ParseValue<int>(GetElement(XName.Get("BuyerLineItemNum", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
 			}
 			set {
-				SetElement(XName.Get("BuyerLineItemNum", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype));			}
+				SetElement(XName.Get("BuyerLineItemNum", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);			}
 		}
 
 		/// <summary>
@@ -77,10 +77,10 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 		{
 			get { 
 				 XElement e;
-				e = GetElement(XName.Get("SellerLineItemNum", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")); if (e == null) {  return null; } return XTypedServices.ParseValue<int>(e, ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype));
+				e = GetElement(XName.Get("SellerLineItemNum", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")); if (e == null) {  return null; } return XTypedServices.ParseValue<int>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
 			}
 			set {
-				SetElement(XName.Get("SellerLineItemNum", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype));			}
+				SetElement(XName.Get("SellerLineItemNum", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);			}
 		}
 
 		/// <summary>
@@ -142,7 +142,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 		public string LineItemTypeCoded
 		{
 			get { 
-				return XTypedServices.ParseValue<string>(GetElement(XName.Get("LineItemTypeCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype));
+				return XTypedServices.ParseValue<string>(GetElement(XName.Get("LineItemTypeCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
 			}
 			set {
 				SetElementWithValidation(XName.Get("LineItemTypeCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, "LineItemTypeCoded", LineItemTypeCode.TypeDefinition);			}
@@ -155,10 +155,10 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 		public string LineItemTypeCodedOther
 		{
 			get { 
-				return XTypedServices.ParseValue<string>(GetElement(XName.Get("LineItemTypeCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype));
+				return XTypedServices.ParseValue<string>(GetElement(XName.Get("LineItemTypeCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
-				SetElement(XName.Get("LineItemTypeCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype));			}
+				SetElement(XName.Get("LineItemTypeCodedOther", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);			}
 		}
 
 		private static void BuildElementDictionary() {
@@ -230,10 +230,10 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 		public int TypedValue
 		{
 			get { 
-				return XTypedServices.ParseValue<int>(Untyped, ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype));
+				return XTypedServices.ParseValue<int>(Untyped, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
 			}
 			set {
-				SetValue(value, ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype));			}
+				SetValue(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);			}
 		}
 
 		/// <summary>
@@ -244,12 +244,12 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 		{
 			get { 
 				 XAttribute a = Attribute(XName.Get("LineItemNumTypeCoded", ""));
-				return XTypedServices.ParseValue<string>(a, ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype), LineItemNumTypeCodedDefaultValue);
+				return XTypedServices.ParseValue<string>(a, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype, LineItemNumTypeCodedDefaultValue);
 			}
 			// This setter does not run the LineItemNumTypeCode list check, so values other than
 			// Buyer or Seller can be written here.
 			set {
-				SetAttribute(XName.Get("LineItemNumTypeCoded", ""), value, ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype));			}
+				SetAttribute(XName.Get("LineItemNumTypeCoded", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);			}
 		}
 
 		ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -397,7 +397,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 		{
 			get { 
 				 XElement e;
-				e = GetElement(XName.Get("Service", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")); if (e == null) {  return null; } return XTypedServices.ParseValue<bool>(e, ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype));
+				e = GetElement(XName.Get("Service", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")); if (e == null) {  return null; } return XTypedServices.ParseValue<bool>(e, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
 			}
 			set {
 				SetElementWithValidation(XName.Get("Service", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, "Service", xcblBoolean.TypeDefinition);			}
@@ -409,10 +409,10 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
 		public string ItemDescription
 		{
 			get { 
-				return XTypedServices.ParseValue<string>(GetElement(XName.Get("ItemDescription", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype));
+				return XTypedServices.ParseValue<string>(GetElement(XName.Get("ItemDescription", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
-				SetElement(XName.Get("ItemDescription", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, ((XmlSchemaDatatype)XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype));			}
+				SetElement(XName.Get("ItemDescription", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);			}
 		}
 
 		public ListOfItemCharacteristic ListOfItemCharacteristic

@@ -76,7 +76,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             }
             set
             {
-                this.ContentField.ActualPayment = ((System.Collections.Generic.IList<rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.ActualPayment>)(value));
+                this.ContentField.ActualPayment = value;
             }
         }
 

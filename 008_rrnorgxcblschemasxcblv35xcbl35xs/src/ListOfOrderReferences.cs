@@ -171,7 +171,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
             // Deep copy into a new wrapper, independent of this instance.
-            return new ListOfOrderReferences(((ListOfOrderReferencesType)(((object)(Content.Clone())))));
+            return new ListOfOrderReferences(((ListOfOrderReferencesType)(Content.Clone())));
         }
         
         private void SetInnerType(ListOfOrderReferencesType ContentField) {

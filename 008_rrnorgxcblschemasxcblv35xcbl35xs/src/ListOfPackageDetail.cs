@@ -194,7 +194,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// not affect this one.
         /// </summary>
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
-            return new ListOfPackageDetail(((ListOfPackageDetailType)(((object)(Content.Clone())))));
+            return new ListOfPackageDetail(((ListOfPackageDetailType)(Content.Clone())));
         }
         
         private void SetInnerType(ListOfPackageDetailType ContentField) {
@@ -422,7 +422,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// Deep copy through the content's Clone, wrapped in a new PackageDetail.
         /// </summary>
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
-            return new PackageDetail(((PackageDetailType)(((object)(Content.Clone())))));
+            return new PackageDetail(((PackageDetailType)(Content.Clone())));
         }
         
         private void SetInnerType(PackageDetailType ContentField) {
@@ -633,7 +633,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
             // Deep copy into a new PackageType.
-            return new PackageType(((PackageTypeType)(((object)(Content.Clone())))));
+            return new PackageType(((PackageTypeType)(Content.Clone())));
         }
         
         private void SetInnerType(PackageTypeType ContentField) {
@@ -824,7 +824,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
             // Deep copy of the whole package list into a new wrapper.
-            return new ListOfPackage(((ListOfPackageType)(((object)(Content.Clone())))));
+            return new ListOfPackage(((ListOfPackageType)(Content.Clone())));
         }
         
         private void SetInnerType(ListOfPackageType ContentField) {
@@ -1135,7 +1135,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
             // Deep copy through PackageType1.Clone into a new Package.
-            return new Package(((PackageType1)(((object)(Content.Clone())))));
+            return new Package(((PackageType1)(Content.Clone())));
         }
         
         private void SetInnerType(PackageType1 ContentField) {

@@ -77,7 +77,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             {
                 // The code is kept as a plain string, so values outside the schema list are not
                 // rejected here.
-                this.ContentField.PaymentMeanCoded = ((string)(value));
+                this.ContentField.PaymentMeanCoded = value;
             }
         }
         
@@ -94,7 +94,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             set
             {
                 // Meant only for a means the code list does not cover, as the remarks above say.
-                this.ContentField.PaymentCodedMeanOther = ((string)(value));
+                this.ContentField.PaymentCodedMeanOther = value;
             }
         }
 

@@ -88,7 +88,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             set
             {
                 // The card wrapper is stored in the content, which places it under this record.
-                this.ContentField.CardInfo = ((rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.CardInfo)(value));
+                this.ContentField.CardInfo = value;
             }
         }
         
@@ -102,7 +102,7 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
             set
             {
                 // The transfer wrapper is stored in the content as a child of this record.
-                this.ContentField.FITransfer = ((rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd.FITransfer)(value));
+                this.ContentField.FITransfer = value;
             }
         }
 
