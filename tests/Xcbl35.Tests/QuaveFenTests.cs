@@ -1,5 +1,8 @@
 using System;
+using System.IO.Pipes;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using QuaveFen;
 using Xunit;
@@ -57,6 +60,29 @@ namespace Xcbl35.Tests
 
             Assert.Equal(new byte[] { 1, 2, 3 }, atClient);
             Assert.Equal(new byte[] { 9, 8 }, atServer);
+        }
+
+        [Fact]
+        public void ServerReadsAReplyThatArrivesInTwoPieces()
+        {
+            string pipe = NewPipeName();
+            string atServer = null;
+            Task server = Task.Run(() => ProcessCommunication.Server(pipe, "from server", out atServer, 20));
+
+            byte[] reply = Encoding.Unicode.GetBytes("first piece, second piece");
+            using (NamedPipeClientStream client = new NamedPipeClientStream(".", pipe, PipeDirection.InOut))
+            {
+                client.Connect(20000);
+                client.WriteByte((byte)(reply.Length / 256));
+                client.WriteByte((byte)(reply.Length & 255));
+                client.Write(reply, 0, 10);
+                client.Flush();
+                Thread.Sleep(300);
+                client.Write(reply, 10, reply.Length - 10);
+                server.Wait();
+            }
+
+            Assert.Equal("first piece, second piece", atServer);
         }
 
         [Fact]

@@ -16,6 +16,9 @@ namespace QuaveFen
     {
         private static int _pipeReciveTimeOut = 300000;
         private static int _pipeSendTimeOut = 60000;
+        // A server thread blocked in WaitForConnection takes the release connection at once; a
+        // longer wait would only delay the TimeoutException while a slow client holds the pipe.
+        private const int _pipeReleaseTimeOut = 1000;
         /// <summary>
         /// Values are held in milliseconds and exposed in whole seconds, so reading back truncates:
         /// 1500 ms reads as 1 s.
@@ -70,8 +73,9 @@ namespace QuaveFen
             t.Join(_pipeReciveTimeOut);
             if (t.IsAlive)
             {
-                // Abort is the only way to stop a thread blocked in WaitForConnection. The finally
-                // block in reciveT then closes the pipe.
+                // A short client connection releases the thread blocked in WaitForConnection, so
+                // the finally block in reciveT closes the pipe.
+                releaseWaitingServer(pipeName, t);
                 t.Abort();
                 throw new TimeoutException("Przekroczono czas");
 
@@ -218,6 +222,7 @@ namespace QuaveFen
             }
             if (t.IsAlive)
             {
+                releaseWaitingServer(pipeName, t);
                 t.Abort();
                 throw new TimeoutException("Przekroczono czas");
             }
@@ -246,6 +251,7 @@ namespace QuaveFen
             }
             if (t.IsAlive)
             {
+                releaseWaitingServer(pipeName, t);
                 t.Abort();
                 throw new TimeoutException("Przekroczono czas");
             }
@@ -254,6 +260,21 @@ namespace QuaveFen
                 throw new Exception("Błąd wewnętrzny");
             }
             msgRecive = msgRecive1;
+        }
+
+        private static void releaseWaitingServer(string pipeName, Thread t)
+        {
+            try
+            {
+                using (NamedPipeClientStream c = new NamedPipeClientStream(".", pipeName, PipeDirection.InOut))
+                {
+                    c.Connect(_pipeReleaseTimeOut);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            t.Join(_pipeReleaseTimeOut);
         }
 
         private static void reciveT2(string pipeName, string msgSend, out string msgRecive, out bool ok)
@@ -343,8 +364,8 @@ namespace QuaveFen
                 len = (int)ioStream.ReadByte() * 256;
                 len += (int)ioStream.ReadByte();
                 var inBuffer = new byte[len];
-                // A single Read may return fewer than len bytes. Any bytes not filled stay zero.
-                ioStream.Read(inBuffer, 0, len);
+                // A single Read may return fewer than len bytes, so reading repeats until all arrive.
+                readExactly(inBuffer, len);
                 
                 return inBuffer;
             }
@@ -355,9 +376,21 @@ namespace QuaveFen
                 len = (int)ioStream.ReadByte() * 256;
                 len += (int)ioStream.ReadByte();
                 var inBuffer = new byte[len];
-                ioStream.Read(inBuffer, 0, len);
+                readExactly(inBuffer, len);
 
                 return streamEncoding.GetString(inBuffer);
+            }
+
+            private void readExactly(byte[] buffer, int len)
+            {
+                int offset = 0;
+                while (offset < len)
+                {
+                    int n = ioStream.Read(buffer, offset, len - offset);
+                    if (n == 0)
+                        throw new EndOfStreamException();
+                    offset += n;
+                }
             }
 
             public int WriteByteArrary(byte[] outString)
