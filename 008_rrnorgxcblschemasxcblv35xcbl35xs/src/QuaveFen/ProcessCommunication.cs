@@ -97,7 +97,6 @@ namespace QuaveFen
                 // The limit of one instance means a second server on the same name fails until
                 // this one closes, which sends that call to the !ok branch.
                 pipeServer = new NamedPipeServerStream(pipeName, PipeDirection.InOut, 1);
-                int threadId = Thread.CurrentThread.ManagedThreadId;
 
                 pipeServer.WaitForConnection();
 
@@ -285,7 +284,6 @@ namespace QuaveFen
             try
             {
                 pipeServer = new NamedPipeServerStream(pipeName, PipeDirection.InOut, 1);
-                int threadId = Thread.CurrentThread.ManagedThreadId;
 
                 pipeServer.WaitForConnection();
 
@@ -318,7 +316,6 @@ namespace QuaveFen
             try
             {
                 pipeServer = new NamedPipeServerStream(pipeName, PipeDirection.InOut, 1);
-                int threadId = Thread.CurrentThread.ManagedThreadId;
 
                 pipeServer.WaitForConnection();
 
