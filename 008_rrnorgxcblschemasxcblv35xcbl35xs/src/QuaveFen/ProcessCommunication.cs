@@ -358,8 +358,8 @@ namespace QuaveFen
                 int len = 0;
                 // If the stream ends, ReadByte returns -1, which can make len negative, and the
                 // array allocation then throws.
-                len = (int)ioStream.ReadByte() * 256;
-                len += (int)ioStream.ReadByte();
+                len = ioStream.ReadByte() * 256;
+                len += ioStream.ReadByte();
                 var inBuffer = new byte[len];
                 // A single Read may return fewer than len bytes, so reading repeats until all arrive.
                 readExactly(inBuffer, len);
@@ -370,8 +370,8 @@ namespace QuaveFen
             public string ReadString()
             {
                 int len = 0;
-                len = (int)ioStream.ReadByte() * 256;
-                len += (int)ioStream.ReadByte();
+                len = ioStream.ReadByte() * 256;
+                len += ioStream.ReadByte();
                 var inBuffer = new byte[len];
                 readExactly(inBuffer, len);
 
@@ -398,7 +398,7 @@ namespace QuaveFen
                 // dropped.
                 if (len > UInt16.MaxValue)
                 {
-                    len = (int)UInt16.MaxValue;
+                    len = UInt16.MaxValue;
                 }
                 ioStream.WriteByte((byte)(len / 256));
                 ioStream.WriteByte((byte)(len & 255));
@@ -418,7 +418,7 @@ namespace QuaveFen
                 int len = outBuffer.Length;
                 if (len > UInt16.MaxValue)
                 {
-                    len = (int)UInt16.MaxValue;
+                    len = UInt16.MaxValue;
                 }
                 ioStream.WriteByte((byte)(len / 256));
                 ioStream.WriteByte((byte)(len & 255));
