@@ -390,9 +390,8 @@ namespace QuaveFen
                 }
             }
 
-            public int WriteByteArrary(byte[] outString)
+            public int WriteByteArrary(byte[] outBuffer)
             {
-                byte[] outBuffer = outString;
                 int len = outBuffer.Length;
                 // Payloads longer than 65535 bytes are cut to 65535, and the rest is silently
                 // dropped.
