@@ -67,14 +67,14 @@ namespace QuaveFen
             bool ok = false;
             // The wait runs on a separate thread because WaitForConnection has no timeout of its
             // own; Join below puts the limit on it.
-            Thread t = new Thread(() => reciveT(pipeName, out msg2, out ok));
+            Thread t = new Thread(() => reciveThread(pipeName, out msg2, out ok));
             t.Start();
 
             t.Join(_pipeReciveTimeOut);
             if (t.IsAlive)
             {
                 // A short client connection releases the thread blocked in WaitForConnection, so
-                // the finally block in reciveT closes the pipe.
+                // the finally block in reciveThread closes the pipe.
                 releaseWaitingServer(pipeName, t);
                 t.Abort();
                 throw new TimeoutException("Przekroczono czas");
@@ -87,7 +87,7 @@ namespace QuaveFen
             msg = msg2;
         }
 
-        private static void reciveT(string pipeName, out string msg, out bool ok)
+        private static void reciveThread(string pipeName, out string msg, out bool ok)
         {
             ok = false;
             msg = string.Empty;
@@ -123,7 +123,7 @@ namespace QuaveFen
         }
 
         /// <summary>
-        /// The client reads first and writes second. That matches Server and reciveT2, which write
+        /// The client reads first and writes second. That matches Server and serverThread, which write
         /// first and then read. A timeOutSec of zero or less falls back to PipeSendTimeOutSec.
         /// </summary>
         public static bool Client(string pipeName,string msgSend, out string msgRecive, int timeOutSec = 0)
@@ -208,7 +208,7 @@ namespace QuaveFen
             byte[] msgRecive1 = null;
             msgRecive = null;
             bool ok = false;
-            Thread t = new Thread(() => reciveT2ByteArrary(pipeName, msgSend, out msgRecive1, out ok));
+            Thread t = new Thread(() => serverByteArraryThread(pipeName, msgSend, out msgRecive1, out ok));
             t.Start();
 
             if (timeOutSec > 0)
@@ -237,7 +237,7 @@ namespace QuaveFen
             string msgRecive1 = string.Empty;
             msgRecive = string.Empty;
             bool ok = false;
-            Thread t = new Thread(() => reciveT2(pipeName, msgSend, out msgRecive1, out ok));
+            Thread t = new Thread(() => serverThread(pipeName, msgSend, out msgRecive1, out ok));
             t.Start();
 
             if (timeOutSec > 0)
@@ -276,7 +276,7 @@ namespace QuaveFen
             t.Join(_pipeReleaseTimeOut);
         }
 
-        private static void reciveT2(string pipeName, string msgSend, out string msgRecive, out bool ok)
+        private static void serverThread(string pipeName, string msgSend, out string msgRecive, out bool ok)
         {
             ok = false;
             msgRecive = string.Empty;
@@ -308,7 +308,7 @@ namespace QuaveFen
             }
         }
 
-        private static void reciveT2ByteArrary(string pipeName, byte[] msgSend, out byte[] msgRecive, out bool ok)
+        private static void serverByteArraryThread(string pipeName, byte[] msgSend, out byte[] msgRecive, out bool ok)
         {
             ok = false;
             msgRecive = null;
