@@ -88,8 +88,8 @@ namespace LorlaRo
 
             foreach (var element in dicValue)
             {
-                var keyValue = element.Split(';');
-                // Only the first two parts are used, so a value that contains ";" is cut short. An
+                var keyValue = element.Split(new[] { ';' }, 2);
+                // Only the first ";" separates key and value, so a value may itself contain ";". An
                 // entry without ";" or a repeated key throws.
                 configFromFile.Add(keyValue[0], keyValue[1]);
             }
@@ -117,7 +117,7 @@ namespace LorlaRo
 
             foreach (var element in dicValue)
             {
-                var keyValue = element.Split(';');
+                var keyValue = element.Split(new[] { ';' }, 2);
                 int number;
                 // Entries whose key is not an integer are skipped, not treated as an error.
                 if (int.TryParse(keyValue[0], out number))
@@ -189,9 +189,8 @@ namespace LorlaRo
 
         public static void setConfigValueListOfString(string key, List<string> newValue)
         {
-            // This setter matches only the lowercase "name" attribute, while the getters also
-            // accept "Name".
-            var parameterElement1 = _configFile.Document.Descendants("setting").Where(p => p.Attribute("name").Value == key);
+            // Like the getters, this setter accepts both the "name" and the "Name" attribute.
+            var parameterElement1 = _configFile.Document.Descendants("setting").Where(p => (p.Attribute("name") != null && p.Attribute("name").Value == key) || (p.Attribute("Name") != null && p.Attribute("Name").Value == key));
 
             if (parameterElement1 != null && parameterElement1.Count() > 0)
             {
@@ -311,7 +310,7 @@ namespace LorlaRo
                 throw new Exception("You have to initialize LorlaRo: LorlaRo.initialize(string configFileName)");
             }
 
-            var parameterElement1 = _configFile.Document.Descendants("setting").Where(p => p.Attribute("name").Value == key);
+            var parameterElement1 = _configFile.Document.Descendants("setting").Where(p => (p.Attribute("name") != null && p.Attribute("name").Value == key) || (p.Attribute("Name") != null && p.Attribute("Name").Value == key));
 
             if (parameterElement1 != null && parameterElement1.Count() > 0)
             {

@@ -57,6 +57,28 @@ public class SettingsManagerTests
     }
 
     [Fact]
+    public void DictionaryValuesKeepTheirSemicolons()
+    {
+        SettingsManager.initialize(WriteConfig("MyApp.exe.config"));
+        SettingsManager.setConfigValueDictionaryStringString("Map", new Dictionary<string, string> { { "k", "a;b" } });
+        SettingsManager.setConfigValueDictionaryIntString("IntMap", new Dictionary<int, string> { { 3, "c;d" } });
+        Assert.Equal("a;b", SettingsManager.getConfigValueDictionaryStringString("Map")["k"]);
+        Assert.Equal("c;d", SettingsManager.getConfigValueDictionaryIntString("IntMap")[3]);
+    }
+
+    [Fact]
+    public void SettersAcceptTheCapitalisedNameAttribute()
+    {
+        var path = WriteConfig("MyApp.exe.config");
+        File.WriteAllText(path, File.ReadAllText(path).Replace("name=", "Name="));
+        SettingsManager.initialize(path);
+        SettingsManager.setConfigValueString("Company", "Other");
+        SettingsManager.setConfigValueListOfString("Names", new List<string> { "a" });
+        Assert.Equal("Other", SettingsManager.getConfigValueString("Company"));
+        Assert.Equal(new[] { "a" }, SettingsManager.getConfigValueListOfStrings("Names"));
+    }
+
+    [Fact]
     public void MissingSettingsGiveTheirEmptyValues()
     {
         SettingsManager.initialize(WriteConfig("MyApp.exe.config"));
