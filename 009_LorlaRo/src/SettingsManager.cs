@@ -146,7 +146,7 @@ namespace LorlaRo
             // empty strings.
             if (!string.IsNullOrWhiteSpace(semicolonString))
             {
-                strList = semicolonString.Split(';').OfType<string>().ToList();
+                strList = semicolonString.Split(';').ToList();
             }
 
             return strList;
@@ -201,12 +201,11 @@ namespace LorlaRo
                 using (StringWriter textWriter = new StringWriter())
                 {
                     xsSubmit.Serialize(textWriter, newValue);
-                    var myarray = textWriter.ToString();
                     // The existing ArrayOfString element stays in place. Only its children are
                     // replaced by those of the freshly serialized list.
                     forUsernameElement.RemoveAll();
 
-                    var xmlElements = XElement.Parse(myarray).Elements();
+                    var xmlElements = XElement.Parse(textWriter.ToString()).Elements();
                     foreach (var element in xmlElements)
                     {
                         forUsernameElement.Add(element);
