@@ -195,7 +195,7 @@ namespace LorlaRo
             if (parameterElement1 != null && parameterElement1.Count() > 0)
             {
                 // An existing setting must already have value/ArrayOfString, or this throws.
-                var forUsernameElement = parameterElement1.First().Element("value").Element("ArrayOfString");
+                var arrayOfStringElement = parameterElement1.First().Element("value").Element("ArrayOfString");
 
                 XmlSerializer xsSubmit = new XmlSerializer(newValue.GetType());
                 using (StringWriter textWriter = new StringWriter())
@@ -203,12 +203,12 @@ namespace LorlaRo
                     xsSubmit.Serialize(textWriter, newValue);
                     // The existing ArrayOfString element stays in place. Only its children are
                     // replaced by those of the freshly serialized list.
-                    forUsernameElement.RemoveAll();
+                    arrayOfStringElement.RemoveAll();
 
                     var xmlElements = XElement.Parse(textWriter.ToString()).Elements();
                     foreach (var element in xmlElements)
                     {
-                        forUsernameElement.Add(element);
+                        arrayOfStringElement.Add(element);
                     }
                 }
                 return;
@@ -252,10 +252,10 @@ namespace LorlaRo
             {
                 // The stored ArrayOfString is re-serialized to text and read back as a
                 // List<string>.
-                var forUsernameElement = parameterElement1.First().Element("value").Element("ArrayOfString").ToString();
+                var arrayOfStringXml = parameterElement1.First().Element("value").Element("ArrayOfString").ToString();
 
                 XmlSerializer s = new XmlSerializer(typeof(List<string>));
-                using (TextReader reader = new StringReader(forUsernameElement))
+                using (TextReader reader = new StringReader(arrayOfStringXml))
                 {
                     result = (List<string>)s.Deserialize(reader);
                 }
