@@ -107,7 +107,7 @@ namespace Logger
             response = new WelbelioWorkflowTaskResponse();
 
             myTask.WorkerDateStart = DateTime.Now;
-            myTask.Id = GetType(type);
+            myTask.Id = GetTaskId(type);
             myTask.ProcessActionId = 0;
             myTask.ProcessDate = DateTime.Now;
             myTask.ProcessModuleName = _moduleName;
@@ -120,10 +120,10 @@ namespace Logger
             response.ResponseErrorMessage = e != null ? e.Message : null;
             response.ResponseErrorStacktrace = e != null ? e.ToString() : null;
             // ResponseId is -1 for ERROR, null for WARN, 1 for INFO and 0 for any other type.
-            response.ResponseId = GetReponse(type);
+            response.ResponseId = GetResponseId(type);
         }
 
-        private int? GetReponse(string type)
+        private int? GetResponseId(string type)
         {
             if (type == "ERROR") return -1;
             if (type == "WARN") return null;
@@ -134,7 +134,7 @@ namespace Logger
         /// <summary>
         /// Task Id is 1 for ERROR, 2 for WARN, 3 for INFO and 0 for any other type.
         /// </summary>
-        private int GetType(string type)
+        private int GetTaskId(string type)
         {
             if (type == "ERROR") return 1;
             if (type == "WARN") return 2;
