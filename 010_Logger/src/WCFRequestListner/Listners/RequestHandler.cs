@@ -92,8 +92,7 @@ namespace Logger.WCFRequestListner.Listners
                 }
             }
 
-            Tuple<WelbelioWorkflowTaskDetails, WelbelioWorkflowTaskResponse> tuple = new Tuple<WelbelioWorkflowTaskDetails, WelbelioWorkflowTaskResponse>(myTask, response);
-            return tuple;
+            return new Tuple<WelbelioWorkflowTaskDetails, WelbelioWorkflowTaskResponse>(myTask, response);
         }
     }
 }
