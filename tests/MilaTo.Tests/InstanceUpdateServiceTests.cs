@@ -127,6 +127,38 @@ namespace MilaTo.Tests
         }
 
         [Fact]
+        public void Update_ReenablesTheTasksWhenAStepAfterDisablingThemFails()
+        {
+            var a = MakeInstance("A", true, "0.9.0.0", "2020.1.0.0");
+            File.WriteAllText(Path.Combine(a, Loader), "not xml");
+
+            Assert.ThrowsAny<Exception>(() => new Instance(a).Update());
+
+            Assert.Equal(new[] { "Stop", "Enabled=False", "Enabled=True", "Run" }, TaskLog("TalderixOptimaWebService_A"));
+            Assert.Equal(new[] { "Stop", "Enabled=False", "Enabled=True", "Run" }, TaskLog("TalderixOptimaWebService_A_Loader"));
+        }
+
+        [Fact]
+        public void Kill_EndsOnlyTheProcessesOfTheInstanceFolder()
+        {
+            var a = MakeInstance("A", true, "0.9.0.0", "2020.1.0.0");
+            var ab = MakeInstance("AB", true, "0.9.0.0", "2020.1.0.0");
+            var processes = new[] { a, ab }.SelectMany(p => new[] { Start(p, "TalderixWebserviceERPSetup"), Start(p, "WelbelioO!AtomStoreXmlLoader") }).ToList();
+            try
+            {
+                var instance = new Instance(a);
+                instance.KillInstance();
+                instance.KillInstanceLoader();
+
+                Assert.Equal(new[] { true, true, false, false }, processes.Select(p => p.HasExited));
+            }
+            finally
+            {
+                processes.Where(p => !p.HasExited).ToList().ForEach(p => p.Kill());
+            }
+        }
+
+        [Fact]
         public void Create_CopiesFilesAndWritesBindingRedirects()
         {
             var path = Path.Combine(_root, "instances", "New");
@@ -149,6 +181,16 @@ namespace MilaTo.Tests
             Assert.Equal(new[] { "Stop", "Enabled=False", "Enabled=True", "Run" }, TaskLog($"TalderixOptimaWebService_{name}_Loader"));
             var backups = Directory.GetDirectories(Path.Combine(_root, "work", "C:", "!Talderix_Backup"));
             Assert.Contains(backups, d => File.Exists(Path.Combine(d, name, Program)));
+        }
+
+        /// <summary>
+        /// Starts a native program (a copy of sleep) under the given name, as the web service and its loader run.
+        /// </summary>
+        private static Process Start(string folder, string name)
+        {
+            var file = Path.Combine(folder, name);
+            File.Copy("/bin/sleep", file);
+            return Process.Start(new ProcessStartInfo(file, "60") { UseShellExecute = false });
         }
 
         private string[] TaskLog(string task)

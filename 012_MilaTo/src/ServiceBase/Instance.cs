@@ -173,6 +173,7 @@ namespace MilaTo.ServiceBase
                 throw new Exception("Nazwa instancji nie może być pusta");
             }
 
+            bool tasksDisabled = false;
             try
             {
                 // Tags every log line after this point with the instance; the property is global
@@ -186,6 +187,7 @@ namespace MilaTo.ServiceBase
 
                 System.Threading.Thread.Sleep(2000);
                 // Wyłączenie taska
+                tasksDisabled = true;
                 DisableTaskInScheduler(GetTaskDefinitionName_WS());
 
                 logger.Info($"[UPDATE] Wyłaczenie tasku dla {InstanceName}");
@@ -250,6 +252,25 @@ namespace MilaTo.ServiceBase
             catch (Exception ex)
             {
                 logger.Error($"[UPDATE] {InstanceName} update error.", ex);
+                if (tasksDisabled)
+                {
+                    try
+                    {
+                        EnableTaskInScheduler(GetTaskDefinitionName_WS(), false);
+                    }
+                    catch (Exception enableEx)
+                    {
+                        logger.Error($"[UPDATE] Nie można włączyć tasku dla {InstanceName}.", enableEx);
+                    }
+                    try
+                    {
+                        EnableTaskInScheduler(GetTaskDefinitionName_Loader(), false);
+                    }
+                    catch (Exception enableEx)
+                    {
+                        logger.Error($"[UPDATE] Nie można włączyć tasku Loadera dla {InstanceName}.", enableEx);
+                    }
+                }
                 throw;
             }
         }
@@ -301,10 +322,9 @@ namespace MilaTo.ServiceBase
         {
             try
             {
-                // Matches by the instance name anywhere in the executable path, so a name that is
-                // a substring of another instance's folder also matches that instance. Reading
+                // Matches processes whose executable lies in this instance's folder. Reading
                 // MainModule of a process that is not accessible throws and aborts the whole kill.
-                List<Process> processesPath = Process.GetProcessesByName("TalderixWebserviceERPSetup").Where(x => x.MainModule.FileName.Contains(InstanceName)).ToList();
+                List<Process> processesPath = Process.GetProcessesByName("TalderixWebserviceERPSetup").Where(IsInInstanceFolder).ToList();
                 if (processesPath.Count > 0)
                 {
                     foreach (Process p in processesPath)
@@ -329,7 +349,7 @@ namespace MilaTo.ServiceBase
         {
             try
             {
-                List<Process> processesPath = Process.GetProcessesByName("WelbelioO!AtomStoreXmlLoader").Where(x => x.MainModule.FileName.Contains(InstanceName)).ToList();
+                List<Process> processesPath = Process.GetProcessesByName("WelbelioO!AtomStoreXmlLoader").Where(IsInInstanceFolder).ToList();
                 if (processesPath.Count > 0)
                 {
                     foreach (Process p in processesPath)
@@ -346,6 +366,11 @@ namespace MilaTo.ServiceBase
                 logger.Error($"[AUTOUPDATE] Nie można zakonczyć tasku dla Loadera.", ex);
                 throw;
             }
+        }
+
+        private bool IsInInstanceFolder(Process process)
+        {
+            return string.Equals(Path.GetDirectoryName(process.MainModule.FileName), Path.GetFullPath(_path).TrimEnd(Path.DirectorySeparatorChar), StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>
