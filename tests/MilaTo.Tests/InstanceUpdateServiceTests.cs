@@ -85,6 +85,18 @@ namespace MilaTo.Tests
         }
 
         [Fact]
+        public void Update_UpdatesTheOtherInstancesAndThrowsWhenOneFails()
+        {
+            var a = MakeInstance("A", false, "0.9.0.0", "2020.1.0.0");
+            MakeInstance("B", false, "0.9.0.0", "2020.1.0.0");
+            File.Delete(Path.Combine(_tasks, "TalderixOptimaWebService_B_Loader"));
+
+            Assert.Throws<AggregateException>(() => new InstanceUpdateService(Path.Combine(_root, "instances")).UpdateAllInstances());
+
+            AssertUpdated(a, "A");
+        }
+
+        [Fact]
         public void Autoupdate_UpdatesOnlyTheInstanceThatAsksWithEqualErpAndOlderProgram()
         {
             var a = MakeInstance("A", true, "0.9.0.0", "2020.1.0.0");

@@ -37,14 +37,17 @@ namespace MilaTo.ServiceBase
         public void UpdateAllInstances()
         {
             List<Instance> instances = FindInstances();
+            List<Exception> errors = new List<Exception>();
             foreach (Instance i in instances)
             {
                 try
                 {
                     i.Update();
                 }
-                catch (Exception) { Console.WriteLine($"Wystąpił błąd podczas aktulizacji instancji: {i.path}"); return; }
+                catch (Exception ex) { Console.WriteLine($"Wystąpił błąd podczas aktulizacji instancji: {i.path}"); errors.Add(ex); }
             }
+            if (errors.Count > 0)
+                throw new AggregateException(errors);
         }
 
         /// <summary>
