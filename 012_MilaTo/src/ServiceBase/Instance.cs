@@ -324,10 +324,10 @@ namespace MilaTo.ServiceBase
             {
                 // Matches processes whose executable lies in this instance's folder. Reading
                 // MainModule of a process that is not accessible throws and aborts the whole kill.
-                List<Process> processesPath = Process.GetProcessesByName("TalderixWebserviceERPSetup").Where(IsInInstanceFolder).ToList();
-                if (processesPath.Count > 0)
+                List<Process> processes = Process.GetProcessesByName("TalderixWebserviceERPSetup").Where(IsInInstanceFolder).ToList();
+                if (processes.Count > 0)
                 {
-                    foreach (Process p in processesPath)
+                    foreach (Process p in processes)
                     {
                         p.Kill();
                         // Waits for each process to exit so its files are released before the
@@ -349,10 +349,10 @@ namespace MilaTo.ServiceBase
         {
             try
             {
-                List<Process> processesPath = Process.GetProcessesByName("WelbelioO!AtomStoreXmlLoader").Where(IsInInstanceFolder).ToList();
-                if (processesPath.Count > 0)
+                List<Process> processes = Process.GetProcessesByName("WelbelioO!AtomStoreXmlLoader").Where(IsInInstanceFolder).ToList();
+                if (processes.Count > 0)
                 {
-                    foreach (Process p in processesPath)
+                    foreach (Process p in processes)
                     {
                         p.Kill();
                         p.WaitForExit();
