@@ -223,10 +223,9 @@ namespace MilaTo.ServiceBase
         {
             // Case and trailing separators are dropped so C:\A\ and c:\a compare equal; a relative
             // path makes the Uri constructor throw.
-            var normalizedPath = Path.GetFullPath(new Uri(path).LocalPath)
-                                      .TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar)
-                                      .ToUpperInvariant();
-            return normalizedPath;
+            return Path.GetFullPath(new Uri(path).LocalPath)
+                       .TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar)
+                       .ToUpperInvariant();
         }
     }
 }
