@@ -11,7 +11,7 @@
  *     value.10=5                     (session value by its ConfigValueTypes number)
  *     control.12=?Knt:Nazwa1;1;0      (control id = name;type;parent id)
  * - Controls: id, name, type, parent, properties and contents, kept in memory, so that what is set
- *   reads back.
+ *   reads back. GetProp answers a property with no value, or an empty one, with a NULL BSTR (null).
  * - Today: days since 1800-12-28; TimeStamp: seconds since 1990-01-01 (local time).
  * - ExecSQL, the form and print calls and posted events: recorded as lines in the file named by
  *   HYDRA_HOST_LOG (if set).
@@ -310,7 +310,7 @@ BSTR EXPWindowControllerClass___GetProp(int Id, int Prop, int Index, int ThreadI
     } else if (c && Prop == PROP_TYPE) { snprintf(buf, sizeof buf, "%d", c->type); r = buf; }
     else if (c && Prop == PROP_PARENT) { snprintf(buf, sizeof buf, "%d", c->parent); r = buf; }
     else { entry *e = find(props, Id, Prop, NULL); if (e) r = e->value; }
-    BSTR result = bstr_from_utf8(r);
+    BSTR result = *r ? bstr_from_utf8(r) : NULL;
     pthread_mutex_unlock(&lock);
     return result;
 }

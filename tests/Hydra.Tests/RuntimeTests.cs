@@ -204,6 +204,29 @@ namespace Hydra.Tests
             Assert.Throws<FormatException>(() => KntKarty.Knt_GIDNumer);
         }
 
+        private class Window : Callback
+        {
+            public override void Init() { }
+            public override void Cleanup() { }
+        }
+
+        [Fact]
+        public void BoldChangesOnlyTheWeightOfTheFontStyle()
+        {
+            Start(false);
+            ClaWindow plain = new Window().GetControl(host.ControlId("?Knt:Fax"));
+            plain.Bold = true;
+            Assert.True(plain.Bold);
+            Assert.Equal("700", plain.FontStyleRaw);
+
+            ClaWindow italic = new Window().GetControl(host.ControlId("?Knt:EMail"));
+            italic.FontStyleRaw = "4496";
+            italic.Bold = true;
+            Assert.Equal("4796", italic.FontStyleRaw);
+            italic.Bold = false;
+            Assert.Equal("4496", italic.FontStyleRaw);
+        }
+
         [Fact]
         public void RegistryImportFillsTheCustomerFields()
         {
