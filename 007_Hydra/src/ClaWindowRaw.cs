@@ -1680,8 +1680,8 @@ namespace Hydra
         }
         public string PageAfterNumRaw
         {
-            get { return Runtime.WindowController.GetProp(this.Id, Properties.PageAfter, this.parentCallback.GetCallbackThread()); }
-            set { Runtime.WindowController.SetProp(this.Id, Properties.PageAfter, value, this.parentCallback.GetCallbackThread()); }
+            get { return Runtime.WindowController.GetProp(this.Id, Properties.PageAfterNum, this.parentCallback.GetCallbackThread()); }
+            set { Runtime.WindowController.SetProp(this.Id, Properties.PageAfterNum, value, this.parentCallback.GetCallbackThread()); }
         }
         public string PageBeforeRaw
         {

@@ -19,11 +19,8 @@ namespace Hydra
     public ThreadMatrix()
       : base()
     {
-      // These two instances are reused as lookup keys on every call to avoid allocation; only
-      // clones are stored as table keys, so mutating them never alters a stored key.
-      workWndSubscription = new WindowEventSubscription();
-      workFileSubscription = new FileEventSubscription();
-      threadStacks = new Hashtable();
+      // Threads add and remove their own entries, so the table is locked for writers.
+      threadStacks = Hashtable.Synchronized(new Hashtable());
     }
     #endregion
     #region Properties
@@ -148,9 +145,8 @@ namespace Hydra
     /// </summary>
     public bool DispatchWindowEvent(bool BeforeHandling, Procedures ProcedureId, int ControlId, Events EventId)
     {
+      WindowEventSubscription workWndSubscription = new WindowEventSubscription();
       int threadId = Runtime.ConfigurationDictionary.GetCurrentThread();
-      // The shared key is overwritten here, so this method is not safe to run concurrently on two
-      // threads.
       workWndSubscription.BeforeHandling = BeforeHandling;
       workWndSubscription.ProcedureId = ProcedureId;
       workWndSubscription.ControlId = ControlId;
@@ -424,6 +420,7 @@ namespace Hydra
     /// </summary>
     public void AddWindowSubscription(bool BeforeHandling, Procedures ProcedureId, int ControlId, Events EventId, TakeEventDelegate EventDelegate, int ThreadId)
     {
+      WindowEventSubscription workWndSubscription = new WindowEventSubscription();
       workWndSubscription.BeforeHandling = BeforeHandling;
       workWndSubscription.ProcedureId = ProcedureId;
       workWndSubscription.ControlId = ControlId;
@@ -437,13 +434,13 @@ namespace Hydra
       }
       else
       {
-        // The clone is stored because the working key object is mutated on every call.
         threadStack.ActualWndTable.Add(workWndSubscription.Clone(), EventDelegate);
       }
     }
 
     public void RemoveWindowSubscription(bool BeforeHandling, Procedures ProcedureId, int ControlId, Events EventId, TakeEventDelegate EventDelegate, int ThreadId)
     {
+      WindowEventSubscription workWndSubscription = new WindowEventSubscription();
       workWndSubscription.BeforeHandling = BeforeHandling;
       workWndSubscription.ProcedureId = ProcedureId;
       workWndSubscription.ControlId = ControlId;
@@ -482,6 +479,7 @@ namespace Hydra
     /// </summary>
     public bool DispatchFileEvent(bool BeforeAction, Procedures ProcedureId, FileActionTypes ActionType, GID ObjGID, ADODB._Recordset Attributes, int ErrorCode, int ThreadId, bool EventWithErr)
     {
+      FileEventSubscription workFileSubscription = new FileEventSubscription();
       workFileSubscription.BeforeAction = BeforeAction;
       workFileSubscription.ProcedureId = ProcedureId;
       workFileSubscription.ActionType = ActionType;
@@ -516,6 +514,7 @@ namespace Hydra
 
     public void AddFileSubscription(bool BeforeAction, Procedures ProcedureId, FileActionTypes ActionType, FileActionDelegate ActionDelegate, int ThreadId)
     {
+      FileEventSubscription workFileSubscription = new FileEventSubscription();
       workFileSubscription.BeforeAction = BeforeAction;
       workFileSubscription.ProcedureId = ProcedureId;
       workFileSubscription.ActionType = ActionType;
@@ -535,6 +534,7 @@ namespace Hydra
 
     public void RemoveFileSubscription(bool BeforeAction, Procedures ProcedureId, FileActionTypes ActionType, FileActionDelegate ActionDelegate, int ThreadId)
     {
+      FileEventSubscription workFileSubscription = new FileEventSubscription();
       workFileSubscription.BeforeAction = BeforeAction;
       workFileSubscription.ProcedureId = ProcedureId;
       workFileSubscription.ActionType = ActionType;
@@ -558,6 +558,7 @@ namespace Hydra
     /// </summary>
     public void AddFileErrSubscription(Procedures ProcedureId, FileActionTypes ActionType, FileActionErrDelegate ActionDelegate, int ThreadId)
     {
+      FileEventSubscription workFileSubscription = new FileEventSubscription();
       workFileSubscription.BeforeAction = false;
       workFileSubscription.ProcedureId = ProcedureId;
       workFileSubscription.ActionType = ActionType;
@@ -577,6 +578,7 @@ namespace Hydra
 
     public void RemoveFileErrSubscription(Procedures ProcedureId, FileActionTypes ActionType, FileActionErrDelegate ActionDelegate, int ThreadId)
     {
+      FileEventSubscription workFileSubscription = new FileEventSubscription();
       workFileSubscription.BeforeAction = false;
       workFileSubscription.ProcedureId = ProcedureId;
       workFileSubscription.ActionType = ActionType;
@@ -599,8 +601,6 @@ namespace Hydra
     private static extern void AttachThreadToClarion(int _flag);
     #endregion
 
-    private WindowEventSubscription workWndSubscription;
-    private FileEventSubscription workFileSubscription;
     protected Hashtable threadStacks;
     private bool fillRestOfGUS;
   }

@@ -43,10 +43,8 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
                 return XTypedServices.ParseValue<string>(base.GetElement(XName.Get("RequirementTypeCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
             }
             set {
-                // Unlike the other setters this one validates the value against the
-                // RequirementTypeCoded type definition, so a value outside that type is rejected
-                // on set rather than written.
-                base.SetElementWithValidation(XName.Get("RequirementTypeCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, "RequirementTypeCoded", ReferenceTypeCode.TypeDefinition);
+                // Written as an NMTOKEN, as the getter reads it; null removes the child element.
+                base.SetElement(XName.Get("RequirementTypeCoded", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
             }
         }
         

@@ -69,9 +69,9 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd
         }
 
         /// <summary>
-        /// Not nullable, unlike Sequence, so this value is always present as an int.
+        /// Nullable, like Sequence: null means there is no LocationID.
         /// </summary>
-        public int LocationID
+        public int? LocationID
         {
             get
             {

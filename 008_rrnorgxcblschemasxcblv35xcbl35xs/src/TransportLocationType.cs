@@ -112,12 +112,14 @@ namespace rrn.org.xcbl.schemas.xcbl.v3_5.xcbl35.xsd {
         /// <summary>
         ///Gets or sets the Integer element.
         /// </summary>
-        public int LocationID {
-            // The property is a plain int rather than a nullable one, so reading it when no
-            // LocationID element exists cannot return null. How ParseValue behaves on a missing
-            // element decides what the caller gets.
+        public Nullable<int> LocationID {
+            // Nullable, as for Sequence, so a missing LocationID element reads as null.
             get {
-                return XTypedServices.ParseValue<int>(base.GetElement(XName.Get("LocationID", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
+                XElement element = base.GetElement(XName.Get("LocationID", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"));
+                if ((element == null)) {
+                    return null;
+                }
+                return new Nullable<int>(XTypedServices.ParseValue<int>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype));
             }
             set {
                 base.SetElement(XName.Get("LocationID", "rrn:org.xcbl:schemas/xcbl/v3_5/xcbl35.xsd"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);

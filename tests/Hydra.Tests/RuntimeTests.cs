@@ -228,6 +228,17 @@ namespace Hydra.Tests
         }
 
         [Fact]
+        public void PageAfterAndItsNumberAreTwoProperties()
+        {
+            Start(false);
+            ClaWindow control = new Window().GetControl(host.ControlId("?Knt:Fax"));
+            control.PageAfterNumRaw = "3";
+            control.PageAfterRaw = "1";
+            Assert.Equal("3", control.PageAfterNumRaw);
+            Assert.Equal("1", control.PageAfterRaw);
+        }
+
+        [Fact]
         public void RegistryImportFillsTheCustomerFields()
         {
             string data = Path.Combine(host.Folder, "gus.txt");

@@ -1,6 +1,7 @@
 using log4net.Appender;
 using log4net.Config;
 using Logger.WCFRequestListner.Attributes;
+using Logger.WCFRequestListner.Listners;
 using Newtonsoft.Json.Linq;
 using RabbitMQ.Client;
 using System;
@@ -9,6 +10,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.Text;
 using System.Threading;
 using WcfHost;
@@ -152,6 +154,19 @@ namespace Logger.Tests
             Assert.Equal("Fail", (string)failure["TaskDetails"]["ProcessActionName"]);
             Assert.Equal(-1, (int)failure["TaskResponse"]["ResponseId"]);
             Assert.Equal("Operation failed: x", (string)failure["TaskResponse"]["ResponseErrorMessage"]);
+
+            // The host may run HandleError on another thread than the call and ProvideFault.
+            var handler = new ErrorHandler();
+            var error = new InvalidOperationException("late");
+            Message fault = null;
+            new RequestHandler("TestModule").BeforeCall("Late", null);
+            handler.ProvideFault(error, MessageVersion.Soap11, ref fault);
+            var other = new Thread(() => handler.HandleError(error));
+            other.Start();
+            other.Join();
+            JObject late = Receive();
+            Assert.Equal("Late", (string)late["TaskDetails"]["ProcessActionName"]);
+            Assert.Equal("late", (string)late["TaskResponse"]["ResponseErrorMessage"]);
         }
 
         [Fact]

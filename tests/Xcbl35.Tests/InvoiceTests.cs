@@ -60,6 +60,10 @@ namespace Xcbl35.Tests
 
             invoice.InvoiceHeader.InvoiceParty = null;
             Assert.Empty(invoice.Untyped.Descendants(X + "InvoiceParty"));
+
+            Assert.Null(new TransportLocationType().LocationID);
+            var requirement = new SpecificRequirementType { RequirementTypeCoded = "ExportLicense" };
+            Assert.Equal("ExportLicense", requirement.RequirementTypeCoded);
         }
 
         [Theory]

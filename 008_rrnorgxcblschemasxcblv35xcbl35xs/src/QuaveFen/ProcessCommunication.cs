@@ -32,9 +32,9 @@ namespace QuaveFen
             NamedPipeClientStream pipeClient = null;
             try
             {
-                // "." is the local machine. Impersonation lets the server act with the caller's
-                // identity.
-                pipeClient = new NamedPipeClientStream(".", pipeName, PipeDirection.InOut, PipeOptions.None, TokenImpersonationLevel.Impersonation);
+                // "." is the local machine. Identification lets the server learn the caller's
+                // identity but not act with it.
+                pipeClient = new NamedPipeClientStream(".", pipeName, PipeDirection.InOut, PipeOptions.None, TokenImpersonationLevel.Identification);
                 pipeClient.Connect(_pipeSendTimeOut);
                 StreamString ss = new StreamString(pipeClient);
 
@@ -134,7 +134,7 @@ namespace QuaveFen
             NamedPipeClientStream pipeClient = null;
             try
             {
-                pipeClient = new NamedPipeClientStream(".", pipeName, PipeDirection.InOut, PipeOptions.None, TokenImpersonationLevel.Impersonation);
+                pipeClient = new NamedPipeClientStream(".", pipeName, PipeDirection.InOut, PipeOptions.None, TokenImpersonationLevel.Identification);
                 if (timeOutSec > 0)
                 {
                     pipeClient.Connect(timeOutSec * 1000);
@@ -170,7 +170,7 @@ namespace QuaveFen
             NamedPipeClientStream pipeClient = null;
             try
             {
-                pipeClient = new NamedPipeClientStream(".", pipeName, PipeDirection.InOut, PipeOptions.None, TokenImpersonationLevel.Impersonation);
+                pipeClient = new NamedPipeClientStream(".", pipeName, PipeDirection.InOut, PipeOptions.None, TokenImpersonationLevel.Identification);
                 if (timeOutSec > 0)
                 {
                     pipeClient.Connect(timeOutSec * 1000);

@@ -18,17 +18,19 @@ namespace Logger.WCFRequestListner.Listners
 
         public void ProvideFault(Exception error, MessageVersion version, ref Message fault)
         {
-
+            // ProvideFault runs on the thread of the call, HandleError may run on another one, so
+            // the tuple that RequestHandler.BeforeCall stored goes on with the exception.
+            error.Data["CallContext"] = CallContext.GetData("CallContext");
         }
 
         public bool HandleError(Exception error)
         {
             try
             {
-                // Reads the tuple that RequestHandler.BeforeCall stored under the same key.
+                // Reads the tuple that ProvideFault took from the call.
                 // Without a RequestListner behavior the tuple is null, and the catch prints both
                 // exceptions.
-                var tuple = (Tuple<WelbelioWorkflowTaskDetails, WelbelioWorkflowTaskResponse>)CallContext.GetData("CallContext");
+                var tuple = (Tuple<WelbelioWorkflowTaskDetails, WelbelioWorkflowTaskResponse>)error.Data["CallContext"];
                 tuple.Item2.ResponseId = -1;
                 tuple.Item2.ResponseDate = DateTime.Now;
                 tuple.Item2.ResponseErrorMessage = error.Message;

@@ -29,7 +29,7 @@ namespace Logger.WCFRequestListner.Listners
         {
            var myTuple =  NewRequest(operationName, inputs);
 
-            // This key must match the one read in AfterCall and in ErrorHandler.HandleError.
+            // This key must match the one read in AfterCall and in ErrorHandler.ProvideFault.
             CallContext.SetData("CallContext", myTuple);
             // No correlation state is returned. AfterCall gets null and relies on CallContext
             // instead.
